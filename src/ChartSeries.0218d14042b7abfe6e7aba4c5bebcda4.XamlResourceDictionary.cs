@@ -23,14 +23,14 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			// through __rootInstance.
 			var ApplyOuterImpl = new global::System.Action(() =>
 			{
-				var instance = global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 				{
 					// The outer grid has no name and is not registered. Only its child is meant to
 					// be looked up.
 					IsParsing = true,
 					Children =
 					{
-						global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 						{
 							// This Name and the string passed to RegisterName in the callback
 							// below must stay identical. The control finds the root panel by this
@@ -39,7 +39,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 							Name = @"PART_SeriesRootPanel",
 							Children =
 							{
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 								{
 									// Name and RegisterName string must match, as for
 									// PART_SeriesRootPanel.
@@ -55,7 +55,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									this.seriesPanel = __that;
 									__that.CreationComplete();
 								}),
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 								{
 									// This presenter is declared after seriesPanel, so it comes
 									// later among the grid's children. When neither sets a
@@ -173,18 +173,18 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			var __nameScope = new Windows.UI.Xaml.NameScope();
 			var ApplyOuterImpl = new global::System.Action(() =>
 			{
-				var instance = global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 				{
 					IsParsing = true,
 					Children =
 					{
-						global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 						{
 							IsParsing = true,
 							Name = @"PART_SeriesRootPanel",
 							Children =
 							{
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 								{
 									IsParsing = true,
 									Name = @"seriesPanel",
@@ -194,7 +194,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									this.seriesPanel = __that;
 									__that.CreationComplete();
 								}),
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 								{
 									IsParsing = true,
 									Name = @"adornmentPresenter",
@@ -286,18 +286,18 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			var __nameScope = new Windows.UI.Xaml.NameScope();
 			var ApplyOuterImpl = new global::System.Action(() =>
 			{
-				var instance = global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 				{
 					IsParsing = true,
 					Children =
 					{
-						global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 						{
 							IsParsing = true,
 							Name = @"PART_SeriesRootPanel",
 							Children =
 							{
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 								{
 									IsParsing = true,
 									Name = @"seriesPanel",
@@ -307,7 +307,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									this.seriesPanel = __that;
 									__that.CreationComplete();
 								}),
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 								{
 									IsParsing = true,
 									Name = @"adornmentPresenter",
@@ -399,18 +399,18 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			var __nameScope = new Windows.UI.Xaml.NameScope();
 			var ApplyOuterImpl = new global::System.Action(() =>
 			{
-				var instance = global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 				{
 					IsParsing = true,
 					Children =
 					{
-						global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 						{
 							IsParsing = true,
 							Name = @"PART_SeriesRootPanel",
 							Children =
 							{
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 								{
 									IsParsing = true,
 									Name = @"seriesPanel",
@@ -420,7 +420,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									this.seriesPanel = __that;
 									__that.CreationComplete();
 								}),
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 								{
 									IsParsing = true,
 									Name = @"adornmentPresenter",
@@ -512,18 +512,18 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			var __nameScope = new Windows.UI.Xaml.NameScope();
 			var ApplyOuterImpl = new global::System.Action(() =>
 			{
-				var instance = global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 				{
 					IsParsing = true,
 					Children =
 					{
-						global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 						{
 							IsParsing = true,
 							Name = @"PART_SeriesRootPanel",
 							Children =
 							{
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 								{
 									IsParsing = true,
 									Name = @"seriesPanel",
@@ -533,7 +533,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									this.seriesPanel = __that;
 									__that.CreationComplete();
 								}),
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 								{
 									IsParsing = true,
 									Name = @"adornmentPresenter",
@@ -625,18 +625,18 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			var __nameScope = new Windows.UI.Xaml.NameScope();
 			var ApplyOuterImpl = new global::System.Action(() =>
 			{
-				var instance = global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 				{
 					IsParsing = true,
 					Children =
 					{
-						global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 						{
 							IsParsing = true,
 							Name = @"PART_SeriesRootPanel",
 							Children =
 							{
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 								{
 									IsParsing = true,
 									Name = @"seriesPanel",
@@ -646,7 +646,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									this.seriesPanel = __that;
 									__that.CreationComplete();
 								}),
-								global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 								{
 									IsParsing = true,
 									Name = @"adornmentPresenter",

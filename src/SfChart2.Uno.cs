@@ -13,12 +13,12 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			// that is later attached to the root.
 			var __nameScope = new global::Windows.UI.Xaml.NameScope();
 			var rootElement = 
-			/* UWP ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApply */ global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+			/* UWP ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApply */ global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 			{
 				IsParsing = true,
 				Children =
 				{
-					/* UWP ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApply */ global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+					/* UWP ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApply */ global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 					{
 						// The children sit inside this grid's initializer, so they are built and
 						// passed through their own handlers before this grid's handler runs.
@@ -26,7 +26,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 						Name = "PART_SeriesRootPanel",
 						Children =
 						{
-							/* UWP ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApply */ global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
+							/* UWP ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApply */ global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 							{
 								IsParsing = true,
 								Name = "seriesPanel"
@@ -43,7 +43,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 							}))
 
 							,
-							/* UWP ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApply */ global::Syncfusion.SfChart.Uno.__Resources.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+							/* UWP ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApply */ global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 							{
 								IsParsing = true,
 								Name = "adornmentPresenter"

@@ -1,19 +1,14 @@
 using System;
 using Uno;
 using Uno.UI;
-using Uno.UI.Helpers.Xaml;
 using Uno.UI.Xaml;
-using Uno.Disposables;
-using Uno.Extensions;
 using Uno.UI.Helpers;
 using Windows.UI.Xaml;
 using Syncfusion.UI.Xaml.Charts;
-using Syncfusion.SfChart.XForms.UWP;
 using Windows.UI.Xaml.Shapes;
 using Windows.UI.Xaml.Media;
 using Windows.Foundation;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Media.Animation;
 

@@ -7,8 +7,6 @@ namespace Syncfusion.SfChart.Uno.__Resources
 	using Windows.UI.Xaml.Media.Animation;
 
 	using Uno;
-	using global::Windows.UI.Xaml.Controls.Primitives;
-	using global::Windows.UI.Xaml.Navigation;
 	using global::Syncfusion.SfChart;
 
 	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30

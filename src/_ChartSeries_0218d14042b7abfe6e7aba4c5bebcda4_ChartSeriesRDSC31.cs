@@ -4,7 +4,6 @@ using global::System.Linq;
 using global::Windows.UI.Xaml;
 using global::Windows.UI.Xaml.Controls;
 using global::Windows.UI.Xaml.Data;
-using global::Windows.UI.Xaml.Markup;
 
 namespace Syncfusion.SfChart.Uno.__Resources
 {

@@ -2,22 +2,12 @@ using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml;
-using Windows.UI.Xaml.Automation;
-using Windows.UI.Xaml.Automation.Peers;
-using Windows.UI.Xaml.Automation.Provider;
 using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Documents;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Markup;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Media.Animation;
-using Windows.UI.Xaml.Media.Imaging;
 using Windows.UI.Xaml.Shapes;
-using Windows.UI.Text;
 using Uno.UI;
 using Uno.UI.Xaml;
-using Uno.UI.Controls;
 using Uno.UI.DataBinding;
 
 namespace Syncfusion.SfChart.Uno.__Resources {

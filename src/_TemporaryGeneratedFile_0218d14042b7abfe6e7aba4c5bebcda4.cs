@@ -12,20 +12,20 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			// Each call builds a fresh scope, so calling Build repeatedly never registers the same
 			// name twice in one scope.
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+			var __rootInstance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 			{
 				// IsParsing stays true until CreationComplete runs in the callback, so property
 				// sets made during the initializer count as part of parsing.
 				IsParsing = true,
 				Children =
 				{
-					global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 					{
 						IsParsing = true,
 						Name = "PART_SeriesRootPanel",
 						Children =
 						{
-							global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 							{
 								IsParsing = true,
 								Name = "seriesPanel"
@@ -42,7 +42,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								// found by name.
 								__owner.CreationComplete();
 							}),
-							global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 							{
 								IsParsing = true,
 								Name = "adornmentPresenter"
@@ -160,18 +160,18 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_403)
 		{
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+			var __rootInstance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 			{
 				IsParsing = true,
 				Children =
 				{
-					global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 					{
 						IsParsing = true,
 						Name = "PART_SeriesRootPanel",
 						Children =
 						{
-							global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 							{
 								IsParsing = true,
 								Name = "seriesPanel"
@@ -181,7 +181,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								seriesPanel = __owner;
 								__owner.CreationComplete();
 							}),
-							global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 							{
 								IsParsing = true,
 								Name = "adornmentPresenter"
@@ -277,18 +277,18 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_407)
 		{
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
-			var __rootInstance = global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+			var __rootInstance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 			{
 				IsParsing = true,
 				Children =
 				{
-					global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 					{
 						IsParsing = true,
 						Name = "PART_SeriesRootPanel",
 						Children =
 						{
-							global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 							{
 								IsParsing = true,
 								Name = "seriesPanel"
@@ -298,7 +298,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								seriesPanel = __owner;
 								__owner.CreationComplete();
 							}),
-							global::Syncfusion.SfChart.Uno.Styles.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 							{
 								IsParsing = true,
 								Name = "adornmentPresenter"
