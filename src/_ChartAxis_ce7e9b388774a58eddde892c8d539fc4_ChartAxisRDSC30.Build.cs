@@ -1,8 +1,10 @@
 namespace Syncfusion.SfChart.Uno.__Resources
 {
 	/// <summary>The second axis scroll thumb template of ChartAxis.xaml; it also has an OnExit state.</summary>
-	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30
+	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC30 : _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ThumbTemplate
 	{
+		private global::Windows.UI.Xaml.VisualState OnExit;
+
 		public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_370)
 		{
 			var nameScope = new global::Windows.UI.Xaml.NameScope();
@@ -14,19 +16,8 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			nameScope.RegisterName("OnExit", states[3]);
 			OnExit = states[3];
 			global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(states[3], new cc { c414 = states[3], avu = c0 }.BuildOnExitState);
-			return _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ThumbParts.Build(this, nameScope, states, _VerticalThumbSubject, _VerticalThumbHand1Subject, _VerticalThumbHand2Subject, _HorizontalThumbSubject, _HorizontalThumbHand1Subject, _HorizontalThumbHand2Subject);
+			return BuildParts(nameScope, states);
 		}
-
-		private global::Windows.UI.Xaml.VisualState OnView;
-		private global::Windows.UI.Xaml.VisualState OnFocus;
-		private global::Windows.UI.Xaml.VisualState OnLostFocus;
-		private global::Windows.UI.Xaml.VisualState OnExit;
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _VerticalThumbSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _VerticalThumbHand1Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _VerticalThumbHand2Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _HorizontalThumbSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _HorizontalThumbHand1Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _HorizontalThumbHand2Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
 
 		private sealed partial class bw
 		{

@@ -1,10 +1,10 @@
 namespace Syncfusion.SfChart.Uno.__Resources
 {
 	/// <summary>
-	/// The axis scroll thumbs of ChartAxis.xaml: a root grid holding the two thumbs and their hands,
-	/// with one visual state group whose states animate them.
+	/// The first axis scroll thumb template of ChartAxis.xaml: a root grid holding the two thumbs and
+	/// their hands, with one visual state group whose states animate them.
 	/// </summary>
-	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8
+	internal partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8 : _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ThumbTemplate
 	{
 		public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_104)
 		{
@@ -14,18 +14,8 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			c0.ahj(states[0]);
 			ApplyOnFocusState(nameScope, states[1]);
 			ApplyVisualState(states[2], nameScope);
-			return _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ThumbParts.Build(this, nameScope, states, _VerticalThumbSubject, _VerticalThumbHand1Subject, _VerticalThumbHand2Subject, _HorizontalThumbSubject, _HorizontalThumbHand1Subject, _HorizontalThumbHand2Subject);
+			return BuildParts(nameScope, states);
 		}
-
-		private global::Windows.UI.Xaml.VisualState OnView;
-		private global::Windows.UI.Xaml.VisualState OnFocus;
-		private global::Windows.UI.Xaml.VisualState OnLostFocus;
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _VerticalThumbSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _VerticalThumbHand1Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _VerticalThumbHand2Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _HorizontalThumbSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _HorizontalThumbHand1Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
-		private global::Windows.UI.Xaml.Data.ElementNameSubject _HorizontalThumbHand2Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
 
 		private sealed partial class al
 		{
@@ -41,27 +31,38 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		}
 	}
 
-	/// <summary>The parts that both ChartAxis thumb templates build, in the order of their subjects.</summary>
-	internal static class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ThumbParts
+	/// <summary>What both axis scroll thumb templates hold: their states and the subjects of their parts.</summary>
+	internal abstract class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ThumbTemplate
 	{
-		private static readonly string[] Names = { "VerticalThumb", "VerticalThumbHand1", "VerticalThumbHand2", "HorizontalThumb", "HorizontalThumbHand1", "HorizontalThumbHand2" };
+		private static readonly string[] PartNames = { "VerticalThumb", "VerticalThumbHand1", "VerticalThumbHand2", "HorizontalThumb", "HorizontalThumbHand1", "HorizontalThumbHand2" };
+
+		internal global::Windows.UI.Xaml.VisualState OnView;
+		internal global::Windows.UI.Xaml.VisualState OnFocus;
+		internal global::Windows.UI.Xaml.VisualState OnLostFocus;
+		internal global::Windows.UI.Xaml.Data.ElementNameSubject _VerticalThumbSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		internal global::Windows.UI.Xaml.Data.ElementNameSubject _VerticalThumbHand1Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		internal global::Windows.UI.Xaml.Data.ElementNameSubject _VerticalThumbHand2Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		internal global::Windows.UI.Xaml.Data.ElementNameSubject _HorizontalThumbSubject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		internal global::Windows.UI.Xaml.Data.ElementNameSubject _HorizontalThumbHand1Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
+		internal global::Windows.UI.Xaml.Data.ElementNameSubject _HorizontalThumbHand2Subject = new global::Windows.UI.Xaml.Data.ElementNameSubject();
 
 		/// <summary>
-		/// Registers each part in the scope and stores it in its subject; the thumbs carry the
-		/// CompositeTransform that the storyboards' property paths go through.
+		/// Builds the root and its six parts, each registered in the scope and stored in its subject; the
+		/// thumbs carry the CompositeTransform that the storyboards' property paths go through.
 		/// </summary>
-		internal static global::Windows.UI.Xaml.UIElement Build(object builder, global::Windows.UI.Xaml.NameScope nameScope, global::Windows.UI.Xaml.VisualState[] states, params global::Windows.UI.Xaml.Data.ElementNameSubject[] subjects)
+		protected global::Windows.UI.Xaml.UIElement BuildParts(global::Windows.UI.Xaml.NameScope nameScope, global::Windows.UI.Xaml.VisualState[] states)
 		{
+			var subjects = new[] { _VerticalThumbSubject, _VerticalThumbHand1Subject, _VerticalThumbHand2Subject, _HorizontalThumbSubject, _HorizontalThumbHand1Subject, _HorizontalThumbHand2Subject };
 			var root = new global::Windows.UI.Xaml.Controls.Grid { IsParsing = true };
-			for (var i = 0; i < Names.Length; i++)
+			for (var i = 0; i < PartNames.Length; i++)
 			{
 				var part = new global::Windows.UI.Xaml.Shapes.Rectangle
 				{
 					IsParsing = true,
-					Name = Names[i],
-					RenderTransform = Names[i].EndsWith("Thumb") ? new global::Windows.UI.Xaml.Media.CompositeTransform() : null,
+					Name = PartNames[i],
+					RenderTransform = PartNames[i].EndsWith("Thumb") ? new global::Windows.UI.Xaml.Media.CompositeTransform() : null,
 				};
-				nameScope.RegisterName(Names[i], part);
+				nameScope.RegisterName(PartNames[i], part);
 				subjects[i].ElementInstance = part;
 				part.CreationComplete();
 				root.Children.Add(part);
@@ -75,7 +76,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			root.CreationComplete();
 			global::Windows.UI.Xaml.NameScope.SetNameScope(root, nameScope);
 			nameScope.Owner = root;
-			global::Uno.UI.FrameworkElementHelper.AddObjectReference(root, builder);
+			global::Uno.UI.FrameworkElementHelper.AddObjectReference(root, this);
 			return root;
 		}
 	}

@@ -25,10 +25,7 @@ namespace Windows.UI.Xaml.Controls
 		protected override void InsertItem(int index, UIElement item)
 		{
 			base.InsertItem(index, item);
-			if (item is FrameworkElement element)
-			{
-				element.Parent = _owner;
-			}
+			_owner.Adopt(item);
 		}
 	}
 
@@ -72,10 +69,7 @@ namespace Windows.UI.Xaml.Controls
 			set
 			{
 				_child = value;
-				if (value is FrameworkElement element)
-				{
-					element.Parent = this;
-				}
+				Adopt(value);
 			}
 		}
 
@@ -85,7 +79,7 @@ namespace Windows.UI.Xaml.Controls
 
 		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
 
-		internal override IEnumerable<FrameworkElement> GetChildren() => (Child as FrameworkElement) is { } child ? new[] { child } : Enumerable.Empty<FrameworkElement>();
+		internal override IEnumerable<FrameworkElement> GetChildren() => new[] { Child }.OfType<FrameworkElement>();
 	}
 
 	public class ContentPresenter : FrameworkElement
@@ -130,7 +124,7 @@ namespace Windows.UI.Xaml.Controls
 		public DependencyObject GetTemplateChild(string childName)
 			=> TemplateRoot == null ? null : NameScope.GetNameScope(TemplateRoot)?.FindName(childName) as DependencyObject;
 
-		internal override IEnumerable<FrameworkElement> GetChildren() => TemplateRoot != null ? new[] { TemplateRoot } : Enumerable.Empty<FrameworkElement>();
+		internal override IEnumerable<FrameworkElement> GetChildren() => new[] { TemplateRoot }.OfType<FrameworkElement>();
 	}
 
 	public class ContentControl : Control
@@ -145,10 +139,7 @@ namespace Windows.UI.Xaml.Controls
 			set
 			{
 				_content = value;
-				if (value is FrameworkElement element)
-				{
-					element.Parent = this;
-				}
+				Adopt(value);
 			}
 		}
 
@@ -156,7 +147,7 @@ namespace Windows.UI.Xaml.Controls
 
 		public VerticalAlignment VerticalContentAlignment { get; set; } = VerticalAlignment.Center;
 
-		internal override IEnumerable<FrameworkElement> GetChildren() => Content is FrameworkElement content ? base.GetChildren().Append(content) : base.GetChildren();
+		internal override IEnumerable<FrameworkElement> GetChildren() => base.GetChildren().Concat(new[] { Content }.OfType<FrameworkElement>());
 	}
 
 	public class TextBlock : FrameworkElement

@@ -140,6 +140,15 @@ namespace Windows.UI.Xaml
 
 		public BindingExpression GetBindingExpression(DependencyProperty dp) => _bindings.TryGetValue(dp, out var expression) ? expression : null;
 
+		/// <summary>Makes this element the parent of the child, when the child is an element.</summary>
+		internal void Adopt(object child)
+		{
+			if (child is FrameworkElement element)
+			{
+				element.Parent = this;
+			}
+		}
+
 		internal virtual IEnumerable<FrameworkElement> GetChildren() => Enumerable.Empty<FrameworkElement>();
 
 		internal void ForEachInTree(Action<FrameworkElement> action)
@@ -171,7 +180,7 @@ namespace Windows.UI.Xaml
 		/// </summary>
 		private void RefreshBindings()
 		{
-			foreach (var pair in _bindings.ToList())
+			foreach (var pair in _bindings)
 			{
 				var binding = pair.Value.ParentBinding;
 				var source = binding.RelativeSource?.Mode == RelativeSourceMode.TemplatedParent ? TemplatedParent : DataContext;

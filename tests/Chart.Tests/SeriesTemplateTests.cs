@@ -6,6 +6,9 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Xunit;
 
+// The resources and the UI objects are single-threaded, as in a host application.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Chart.Tests
 {
 	public class SeriesTemplateTests
