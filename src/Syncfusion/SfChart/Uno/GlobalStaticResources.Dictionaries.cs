@@ -20,7 +20,7 @@ namespace Syncfusion.SfChart.Uno
 		private static void RegisterDefaultStyles()
 		{
 			var dictionary = ResourceDictionarySingleton__2.Instance.GetResourceDictionary();
-			foreach (var type in global::System.Linq.Enumerable.ToList(global::System.Linq.Enumerable.OfType<global::System.Type>(dictionary.Keys)))
+			foreach (var type in global::System.Linq.Enumerable.OfType<global::System.Type>(dictionary.Keys))
 			{
 				global::Windows.UI.Xaml.Style.RegisterDefaultStyleForType(type, () => (global::Windows.UI.Xaml.Style)dictionary[type]);
 			}
