@@ -60,6 +60,12 @@ namespace Windows.UI.Xaml
 
 		internal object ReadLocalValue(DependencyProperty dp) => _localValues.TryGetValue(dp, out var value) ? value : null;
 
+		internal void ClearValue(DependencyProperty dp)
+		{
+			_localValues.Remove(dp);
+			OnValueChanged(dp);
+		}
+
 		internal void SetStyleValues(IEnumerable<KeyValuePair<DependencyProperty, object>> values)
 		{
 			_styleValues.Clear();
@@ -176,7 +182,8 @@ namespace Windows.UI.Xaml
 
 		/// <summary>
 		/// Gives each bound property the value of its path on the source: the templated parent for a
-		/// TemplatedParent binding, else the data context. A missing source or member leaves it as it is.
+		/// TemplatedParent binding, else the data context. A missing source or member, or a value the
+		/// property cannot hold, clears it, so no value of an earlier source stays.
 		/// </summary>
 		private void RefreshBindings()
 		{
@@ -193,6 +200,10 @@ namespace Windows.UI.Xaml
 				if (pair.Key.PropertyType.IsInstanceOfType(value))
 				{
 					SetValue(pair.Key, value);
+				}
+				else
+				{
+					ClearValue(pair.Key);
 				}
 			}
 		}

@@ -26,6 +26,8 @@ namespace Chart.Tests
 			Assert.Equal("12.5", text.Text);
 			border.DataContext = new { YData = "High" };
 			Assert.Equal("High", text.Text);
+			border.DataContext = new { XData = 4 };
+			Assert.Equal("", text.Text);
 
 			Assert.Equal("YData", text.GetBindingExpression(TextBlock.TextProperty).ParentBinding.Path.Path);
 			Assert.Equal(15, text.FontSize);
