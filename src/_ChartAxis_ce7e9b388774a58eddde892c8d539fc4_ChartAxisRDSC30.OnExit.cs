@@ -29,9 +29,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
                             d.Add(e.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
                             ((global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c416) =>
                             {
-                                global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c416, "VerticalThumb");
-                                global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c416, avu.arj._VerticalThumbSubject);
-                                global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c416, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
+                                global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c416, "VerticalThumb");
+                                global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c416, avu.arj._VerticalThumbSubject);
+                                global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c416, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
                             }
                             ));
                         }
@@ -52,9 +52,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
                                 n.Add(o.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
                                 ((global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c418) =>
                                 {
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c418, "VerticalThumb");
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c418, avu.arj._VerticalThumbSubject);
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c418, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c418, "VerticalThumb");
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c418, avu.arj._VerticalThumbSubject);
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c418, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
                                 }
                                 ));
                             }
@@ -76,9 +76,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
                                 y.Add(@as.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
                                 ((global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c420) =>
                                 {
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c420, "VerticalThumb");
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c420, avu.arj._VerticalThumbSubject);
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c420, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleX)");
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c420, "VerticalThumb");
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c420, avu.arj._VerticalThumbSubject);
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c420, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleX)");
                                 }
                                 ));
                             }
@@ -100,9 +100,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
                                 @if.Add(@in.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
                                 ((global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c422) =>
                                 {
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c422, "HorizontalThumb");
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c422, avu.arj._HorizontalThumbSubject);
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c422, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c422, "HorizontalThumb");
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c422, avu.arj._HorizontalThumbSubject);
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c422, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
                                 }
                                 ));
                             }
@@ -124,9 +124,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
                                 sb.Add(sg.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
                                 ((global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c424) =>
                                 {
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c424, "HorizontalThumb");
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c424, avu.arj._HorizontalThumbSubject);
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c424, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c424, "HorizontalThumb");
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c424, avu.arj._HorizontalThumbSubject);
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c424, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
                                 }
                                 ));
                             }
@@ -148,9 +148,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
                                 yr.Add(@add.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply
                                 ((global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames c426) =>
                                 {
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c426, "HorizontalThumb");
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c426, avu.arj._HorizontalThumbSubject);
-                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c426, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleY)");
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c426, "HorizontalThumb");
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c426, avu.arj._HorizontalThumbSubject);
+                                    global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c426, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleY)");
                                 }
                                 ));
                             }

@@ -41,8 +41,8 @@ global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c374, () =>
 c374.Name = "OnFocus";
 c374.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard() { Children = {
 new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() { KeyFrames = {
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=(double)(0)},
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=(double)(0.3)}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(asa ?? (asa = c377 => {
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=0},
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=0.3}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(asa ?? (asa = c377 => {
 // Each animation sets both a target name and a direct target, so it is bound to the thumb object
 // held on arj and also stays resolvable by name.
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c377, "VerticalThumb");
@@ -52,8 +52,8 @@ global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c377, arj._Vertical
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c377, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
 })),
 new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() { KeyFrames = {
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=(double)(0)},
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=(double)(0)}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(asb ?? (asb = c380 => {
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=0},
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=0}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(asb ?? (asb = c380 => {
 // The key frames run from 0 to 0, so this animation holds TranslateY at zero for the 0.3 seconds
 // rather than moving the thumb.
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c380, "VerticalThumb");
@@ -61,8 +61,8 @@ global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c380, arj._Vertical
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c380, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
 })),
 new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() { KeyFrames = {
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=(double)(0.5)},
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=(double)(3)}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(asc ?? (asc = c383 => {
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=0.5},
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=3}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(asc ?? (asc = c383 => {
 // ScaleX grows from 0.5 to 3, a sixfold widening; with the CircleEase the change is slow at first
 // and fastest near the 0.3 second mark.
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c383, "VerticalThumb");
@@ -70,8 +70,8 @@ global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c383, arj._Vertical
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c383, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleX)");
 })),
 new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() { KeyFrames = {
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=(double)(0)},
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=(double)(0)}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(asd ?? (asd = c386 => {
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=0},
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=0}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(asd ?? (asd = c386 => {
 // The horizontal thumb mirrors the vertical one on the other axis: it keeps TranslateX at zero and
 // moves along TranslateY instead.
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c386, "HorizontalThumb");
@@ -79,15 +79,15 @@ global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c386, arj._Horizont
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c386, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
 })),
 new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() { KeyFrames = {
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=(double)(0)},
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=(double)(0.3)}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ase ?? (ase = c389 => {
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=0},
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=0.3}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(ase ?? (ase = c389 => {
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c389, "HorizontalThumb");
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c389, arj._HorizontalThumbSubject);
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c389, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
 })),
 new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() { KeyFrames = {
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=(double)(0.5)},
-new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=(double)(3)}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(asf ?? (asf = c392 => {
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=0.5},
+new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=3}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(asf ?? (asf = c392 => {
 // The horizontal thumb is scaled along Y from 0.5 to 3, while the vertical thumb is scaled along
 // X, so each thumb thickens across its own track.
 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c392, "HorizontalThumb");

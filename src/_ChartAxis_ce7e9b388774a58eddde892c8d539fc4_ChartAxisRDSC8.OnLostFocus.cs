@@ -53,11 +53,11 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									// The reference binds the animation to the exact element held
 									// by this template, and the name keeps the link consistent
 									// with the named part.
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c130, "HorizontalThumbHand1");
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c130, this._HorizontalThumbHand1Subject);
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c130, "(Windows.UI.Xaml:UIElement.Opacity)");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c130, "HorizontalThumbHand1");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c130, this._HorizontalThumbHand1Subject);
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c130, "(Windows.UI.Xaml:UIElement.Opacity)");
 								}
-							) as global::Windows.UI.Xaml.Media.Animation.Timeline,
+							),
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 								new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() {
 									KeyFrames =
@@ -72,11 +72,11 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								c132 =>{
 									// This is the second horizontal marker, faded in step with
 									// HorizontalThumbHand1.
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c132, "HorizontalThumbHand2");
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c132, this._HorizontalThumbHand2Subject);
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c132, "(Windows.UI.Xaml:UIElement.Opacity)");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c132, "HorizontalThumbHand2");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c132, this._HorizontalThumbHand2Subject);
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c132, "(Windows.UI.Xaml:UIElement.Opacity)");
 								}
-							) as global::Windows.UI.Xaml.Media.Animation.Timeline,
+							),
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 								new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() {
 									KeyFrames =
@@ -91,11 +91,11 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								c134 =>{
 									// The vertical markers fade out the same way as the horizontal
 									// ones, so both orientations behave alike when focus is lost.
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c134, "VerticalThumbHand1");
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c134, this._VerticalThumbHand1Subject);
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c134, "(Windows.UI.Xaml:UIElement.Opacity)");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c134, "VerticalThumbHand1");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c134, this._VerticalThumbHand1Subject);
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c134, "(Windows.UI.Xaml:UIElement.Opacity)");
 								}
-							) as global::Windows.UI.Xaml.Media.Animation.Timeline,
+							),
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 								new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() {
 									KeyFrames =
@@ -108,11 +108,11 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									}
 								},
 								c136 =>{
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c136, "VerticalThumbHand2");
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c136, this._VerticalThumbHand2Subject);
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c136, "(Windows.UI.Xaml:UIElement.Opacity)");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c136, "VerticalThumbHand2");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c136, this._VerticalThumbHand2Subject);
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c136, "(Windows.UI.Xaml:UIElement.Opacity)");
 								}
-							) as global::Windows.UI.Xaml.Media.Animation.Timeline,
+							),
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 								new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() {
 									KeyFrames =
@@ -128,14 +128,14 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									// VerticalThumb is the target of three animations: TranslateX,
 									// TranslateY and ScaleX. Renaming the part means updating all
 									// three, along with the subject field they reference.
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c138, "VerticalThumb");
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c138, this._VerticalThumbSubject);
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c138, "VerticalThumb");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c138, this._VerticalThumbSubject);
 									// This path only resolves if VerticalThumb's RenderTransform
 									// is a CompositeTransform. A different transform type leaves
 									// TranslateX, TranslateY and ScaleX with nothing to animate.
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c138, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c138, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
 								}
-							) as global::Windows.UI.Xaml.Media.Animation.Timeline,
+							),
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 								new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() {
 									KeyFrames =
@@ -151,11 +151,11 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									// This second animation on the same element moves it along the
 									// other axis. Together with TranslateX, it brings the thumb
 									// back to its untranslated origin.
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c140, "VerticalThumb");
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c140, this._VerticalThumbSubject);
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c140, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c140, "VerticalThumb");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c140, this._VerticalThumbSubject);
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c140, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
 								}
-							) as global::Windows.UI.Xaml.Media.Animation.Timeline,
+							),
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 								new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() {
 									KeyFrames =
@@ -174,11 +174,11 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									// Only ScaleX is reset for VerticalThumb here. ScaleY on that
 									// thumb is not touched by this state, so it keeps any value
 									// another state gave it.
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c142, "VerticalThumb");
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c142, this._VerticalThumbSubject);
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c142, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleX)");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c142, "VerticalThumb");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c142, this._VerticalThumbSubject);
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c142, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleX)");
 								}
-							) as global::Windows.UI.Xaml.Media.Animation.Timeline,
+							),
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 								new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() {
 									KeyFrames =
@@ -194,11 +194,11 @@ namespace Syncfusion.SfChart.Uno.__Resources
 									// This path needs HorizontalThumb's RenderTransform to be a
 									// CompositeTransform, the same requirement as for
 									// VerticalThumb.
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c144, "HorizontalThumb");
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c144, this._HorizontalThumbSubject);
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c144, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c144, "HorizontalThumb");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c144, this._HorizontalThumbSubject);
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c144, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
 								}
-							) as global::Windows.UI.Xaml.Media.Animation.Timeline,
+							),
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 								new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() {
 									KeyFrames =
@@ -213,11 +213,11 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								c146 =>{
 									// HorizontalThumb is likewise the target of three animations:
 									// TranslateX, TranslateY and ScaleY.
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c146, "HorizontalThumb");
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c146, this._HorizontalThumbSubject);
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c146, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c146, "HorizontalThumb");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c146, this._HorizontalThumbSubject);
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c146, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
 								}
-							) as global::Windows.UI.Xaml.Media.Animation.Timeline,
+							),
 							ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(
 								new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() {
 									KeyFrames =
@@ -232,11 +232,11 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								c148 =>{
 									// Only ScaleY is reset for HorizontalThumb, which mirrors the
 									// VerticalThumb case. Its ScaleX is left as it is.
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Windows.UI.Xaml.Media.Animation.Timeline)c148, "HorizontalThumb");
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Windows.UI.Xaml.Media.Animation.Timeline)c148, this._HorizontalThumbSubject);
-									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Windows.UI.Xaml.Media.Animation.Timeline)c148, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleY)");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c148, "HorizontalThumb");
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(c148, this._HorizontalThumbSubject);
+									global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(c148, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleY)");
 								}
-							) as global::Windows.UI.Xaml.Media.Animation.Timeline,
+							),
 						}
 					}
 					// Children run in parallel, so their order in this list does not affect the

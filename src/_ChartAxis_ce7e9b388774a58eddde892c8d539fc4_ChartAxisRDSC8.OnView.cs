@@ -19,7 +19,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				// Registering under "OnView" makes the state findable by name in this template's
 				// name scope. The name must match the one set inside the lazy builder below,
 				// because lookups by name and state changes both go by that string.
-				nameScope.RegisterName("OnView", (global::System.Object)visualState);
+				nameScope.RegisterName("OnView", visualState);
 				aes.OnView = visualState;
 				// The storyboard is built lazily, on first use of the state, not when the template
 				// loads. So any fault in a target path or target element only shows when the state

@@ -45,12 +45,12 @@ namespace Syncfusion.SfChart.Uno.__Resources
 						// The target name and the direct target are both set. The name keeps
 						// name-based lookup working, and the direct reference points the animation
 						// at the element exposed by _VerticalThumbSubject.
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, (string)("VerticalThumb"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "VerticalThumb");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._VerticalThumbSubject);
 						// The property path goes through RenderTransform as a CompositeTransform.
 						// The element's RenderTransform must therefore be a CompositeTransform, or
 						// this path cannot resolve.
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, (string)("(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
 					}
 					;
 					verticalTranslateXHandler = handler;
@@ -71,9 +71,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				{
 					this.aix.aez = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, (string)("VerticalThumb"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "VerticalThumb");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._VerticalThumbSubject);
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, (string)("(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
 					}
 					;
 					verticalTranslateYHandler = handler;
@@ -94,9 +94,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				{
 					this.aix.afa = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, (string)("VerticalThumb"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "VerticalThumb");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._VerticalThumbSubject);
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, (string)("(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleX)"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleX)");
 					}
 					;
 					verticalScaleXHandler = handler;
@@ -115,9 +115,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				{
 					this.aix.afb = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, (string)("HorizontalThumb"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "HorizontalThumb");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._HorizontalThumbSubject);
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, (string)("(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
 					}
 					;
 					horizontalTranslateXHandler = handler;
@@ -138,9 +138,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				{
 					this.aix.afc = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, (string)("HorizontalThumb"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "HorizontalThumb");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._HorizontalThumbSubject);
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, (string)("(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
 					}
 					;
 					horizontalTranslateYHandler = handler;
@@ -161,9 +161,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				{
 					this.aix.afd = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, (string)("HorizontalThumb"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "HorizontalThumb");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._HorizontalThumbSubject);
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, (string)("(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleY)"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleY)");
 					}
 					;
 					horizontalScaleYHandler = handler;
@@ -196,11 +196,11 @@ namespace Syncfusion.SfChart.Uno.__Resources
 						// Each of the four grip handles, horizontal and vertical, Hand1 and Hand2,
 						// gets its own identical fade, so changing the timing means changing all
 						// four.
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, (string)("HorizontalThumbHand1"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "HorizontalThumbHand1");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._HorizontalThumbHand1Subject);
 						// Only Opacity is animated here, so layout is not affected. The handle
 						// stays visible at Opacity 1 after the fade ends.
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, (string)("(Windows.UI.Xaml:UIElement.Opacity)"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.Opacity)");
 					}
 					;
 					horizontalHand1Handler = handler;
@@ -224,9 +224,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				{
 					this.aix.aff = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, (string)("HorizontalThumbHand2"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "HorizontalThumbHand2");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._HorizontalThumbHand2Subject);
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, (string)("(Windows.UI.Xaml:UIElement.Opacity)"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.Opacity)");
 					}
 					;
 					horizontalHand2Handler = handler;
@@ -250,9 +250,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				{
 					this.aix.afg = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, (string)("VerticalThumbHand1"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "VerticalThumbHand1");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._VerticalThumbHand1Subject);
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, (string)("(Windows.UI.Xaml:UIElement.Opacity)"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.Opacity)");
 					}
 					;
 					verticalHand1Handler = handler;
@@ -276,9 +276,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				{
 					this.aix.afh = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, (string)("VerticalThumbHand2"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "VerticalThumbHand2");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._VerticalThumbHand2Subject);
-						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, (string)("(Windows.UI.Xaml:UIElement.Opacity)"));
+						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.Opacity)");
 					}
 					;
 					verticalHand2Handler = handler;

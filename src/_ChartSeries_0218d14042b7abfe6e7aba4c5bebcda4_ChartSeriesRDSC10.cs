@@ -38,7 +38,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								// Storing through the property puts the instance in its subject,
 								// so readers of that subject see the same element registered under
 								// the name.
-								seriesPanel = (global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel)c37;
+								seriesPanel = c37;
 								c37.CreationComplete();
 							}))
 
@@ -50,7 +50,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 							}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler1((c38) =>
 							{
 								__nameScope.RegisterName("adornmentPresenter", c38);
-								adornmentPresenter = (global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter)c38;
+								adornmentPresenter = c38;
 								c38.CreationComplete();
 							}))
 
@@ -59,7 +59,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler2((c39) =>
 					{
 						__nameScope.RegisterName("PART_SeriesRootPanel", c39);
-						PART_SeriesRootPanel = (global::Windows.UI.Xaml.Controls.Grid)c39;
+						PART_SeriesRootPanel = c39;
 						c39.CreationComplete();
 					}))
 

@@ -38,7 +38,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								// Storing through the property puts the instance in its subject,
 								// so readers of that subject see the same element registered under
 								// the name.
-								seriesPanel = (global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel)c41;
+								seriesPanel = c41;
 								c41.CreationComplete();
 							}))
 
@@ -50,7 +50,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 							}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler1((c42) =>
 							{
 								__nameScope.RegisterName("adornmentPresenter", c42);
-								adornmentPresenter = (global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter)c42;
+								adornmentPresenter = c42;
 								c42.CreationComplete();
 							}))
 
@@ -59,7 +59,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler2((c43) =>
 					{
 						__nameScope.RegisterName("PART_SeriesRootPanel", c43);
-						PART_SeriesRootPanel = (global::Windows.UI.Xaml.Controls.Grid)c43;
+						PART_SeriesRootPanel = c43;
 						c43.CreationComplete();
 					}))
 

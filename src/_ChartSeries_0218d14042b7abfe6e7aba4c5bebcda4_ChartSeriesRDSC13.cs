@@ -80,7 +80,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					c.CreationComplete();
 				}
 );
-			var rootDependencyObject = __rootInstance as global::Windows.UI.Xaml.DependencyObject;
+			global::Windows.UI.Xaml.DependencyObject rootDependencyObject = __rootInstance;
 			if(rootDependencyObject != null)
 			{
 				// A scope already on the root is kept, and this call's names are then not

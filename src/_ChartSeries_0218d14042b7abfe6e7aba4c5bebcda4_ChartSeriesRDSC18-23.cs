@@ -20,12 +20,12 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 				IsParsing = true,
 				Children =
 				{
-					(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
 						IsParsing = true,
 						Name = "PART_SeriesRootPanel",
 						Children =
 						{
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
 								IsParsing = true,
 								Name = "seriesPanel"
 							}, _ =>
@@ -34,7 +34,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 								this.seriesPanel= _;
 								_.CreationComplete();
 							}),
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
 								IsParsing = true,
 								Name = "adornmentPresenter"
 							}, _ =>
@@ -55,7 +55,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 			{
 				_.CreationComplete();
 			});
-			var dependencyObject = (global::Windows.UI.Xaml.DependencyObject)n;
+			global::Windows.UI.Xaml.DependencyObject dependencyObject = n;
 			if (dependencyObject != null)
 			{
 				if (global::Windows.UI.Xaml.NameScope.GetNameScope(dependencyObject) == null)
@@ -117,12 +117,12 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 				IsParsing = true,
 				Children =
 				{
-					(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
 						IsParsing = true,
 						Name = "PART_SeriesRootPanel",
 						Children =
 						{
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
 								IsParsing = true,
 								Name = "seriesPanel"
 							}, _ =>
@@ -131,7 +131,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 								this.seriesPanel= _;
 								_.CreationComplete();
 							}),
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
 								IsParsing = true,
 								Name = "adornmentPresenter"
 							}, _ =>
@@ -152,7 +152,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 			{
 				_.CreationComplete();
 			});
-			var dependencyObject = (global::Windows.UI.Xaml.DependencyObject)n;
+			global::Windows.UI.Xaml.DependencyObject dependencyObject = n;
 			if (dependencyObject != null)
 			{
 				if (global::Windows.UI.Xaml.NameScope.GetNameScope(dependencyObject) == null)
@@ -214,12 +214,12 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 				IsParsing = true,
 				Children =
 				{
-					(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
 						IsParsing = true,
 						Name = "PART_SeriesRootPanel",
 						Children =
 						{
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
 								IsParsing = true,
 								Name = "seriesPanel"
 							}, _ =>
@@ -228,7 +228,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 								this.seriesPanel= _;
 								_.CreationComplete();
 							}),
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
 								IsParsing = true,
 								Name = "adornmentPresenter"
 							}, _ =>
@@ -249,7 +249,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 			{
 				_.CreationComplete();
 			});
-			var dependencyObject = (global::Windows.UI.Xaml.DependencyObject)n;
+			global::Windows.UI.Xaml.DependencyObject dependencyObject = n;
 			if (dependencyObject != null)
 			{
 				if (global::Windows.UI.Xaml.NameScope.GetNameScope(dependencyObject) == null)
@@ -311,12 +311,12 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 				IsParsing = true,
 				Children =
 				{
-					(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
 						IsParsing = true,
 						Name = "PART_SeriesRootPanel",
 						Children =
 						{
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
 								IsParsing = true,
 								Name = "seriesPanel"
 							}, _ =>
@@ -325,7 +325,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 								this.seriesPanel= _;
 								_.CreationComplete();
 							}),
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
 								IsParsing = true,
 								Name = "adornmentPresenter"
 							}, _ =>
@@ -346,7 +346,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 			{
 				_.CreationComplete();
 			});
-			var dependencyObject = (global::Windows.UI.Xaml.DependencyObject)n;
+			global::Windows.UI.Xaml.DependencyObject dependencyObject = n;
 			if (dependencyObject != null)
 			{
 				if (global::Windows.UI.Xaml.NameScope.GetNameScope(dependencyObject) == null)
@@ -408,12 +408,12 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 				IsParsing = true,
 				Children =
 				{
-					(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
 						IsParsing = true,
 						Name = "PART_SeriesRootPanel",
 						Children =
 						{
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
 								IsParsing = true,
 								Name = "seriesPanel"
 							}, _ =>
@@ -422,7 +422,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 								this.seriesPanel= _;
 								_.CreationComplete();
 							}),
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
 								IsParsing = true,
 								Name = "adornmentPresenter"
 							}, _ =>
@@ -443,7 +443,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 			{
 				_.CreationComplete();
 			});
-			var dependencyObject = (global::Windows.UI.Xaml.DependencyObject)n;
+			global::Windows.UI.Xaml.DependencyObject dependencyObject = n;
 			if (dependencyObject != null)
 			{
 				if (global::Windows.UI.Xaml.NameScope.GetNameScope(dependencyObject) == null)
@@ -505,12 +505,12 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 				IsParsing = true,
 				Children =
 				{
-					(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid() {
 						IsParsing = true,
 						Name = "PART_SeriesRootPanel",
 						Children =
 						{
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel() {
 								IsParsing = true,
 								Name = "seriesPanel"
 							}, _ =>
@@ -519,7 +519,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 								this.seriesPanel= _;
 								_.CreationComplete();
 							}),
-							(global::Windows.UI.Xaml.UIElement)global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() {
 								IsParsing = true,
 								Name = "adornmentPresenter"
 							}, _ =>
@@ -540,7 +540,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 			{
 				_.CreationComplete();
 			});
-			var dependencyObject = (global::Windows.UI.Xaml.DependencyObject)n;
+			global::Windows.UI.Xaml.DependencyObject dependencyObject = n;
 			if (dependencyObject != null)
 			{
 				if (global::Windows.UI.Xaml.NameScope.GetNameScope(dependencyObject) == null)

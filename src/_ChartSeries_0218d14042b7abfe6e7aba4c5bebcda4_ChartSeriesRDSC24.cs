@@ -59,7 +59,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				// marked complete.
 				c96.CreationComplete();
 			}));
-			var instance = (Windows.UI.Xaml.DependencyObject)_ChartSeries;
+			Windows.UI.Xaml.DependencyObject instance = _ChartSeries;
 			if (instance != null)
 			{
 				// If the root already has a name scope, that scope is kept. The new scope holding

@@ -59,7 +59,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				// reference. It only has CreationComplete called.
 				c100.CreationComplete();
 			}));
-			var instance = (Windows.UI.Xaml.DependencyObject)_ChartSeries;
+			Windows.UI.Xaml.DependencyObject instance = _ChartSeries;
 			if (instance != null)
 			{
 				// A name scope already on the root wins. In that case the local scope holding the

@@ -58,7 +58,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				// is only marked complete.
 				c104.CreationComplete();
 			}));
-			var instance = (Windows.UI.Xaml.DependencyObject)_ChartSeries;
+			Windows.UI.Xaml.DependencyObject instance = _ChartSeries;
 			if (instance != null)
 			{
 				// The new name scope is attached only when the root has none. Otherwise the

@@ -58,7 +58,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				// or kept in a property.
 				c108.CreationComplete();
 			}));
-			var instance = (Windows.UI.Xaml.DependencyObject)_ChartSeries;
+			Windows.UI.Xaml.DependencyObject instance = _ChartSeries;
 			if (instance != null)
 			{
 				// An existing name scope on the root is left in place. The local scope, with its

@@ -59,7 +59,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				// just marked complete.
 				c112.CreationComplete();
 			}));
-			var instance = (Windows.UI.Xaml.DependencyObject)_ChartSeries;
+			Windows.UI.Xaml.DependencyObject instance = _ChartSeries;
 			if (instance != null)
 			{
 				// The local name scope is attached only if the root has none yet. If one exists,

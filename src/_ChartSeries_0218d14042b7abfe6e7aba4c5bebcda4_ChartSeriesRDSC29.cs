@@ -59,7 +59,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				// is its only step.
 				c116.CreationComplete();
 			}));
-			var instance = (Windows.UI.Xaml.DependencyObject)_ChartSeries;
+			Windows.UI.Xaml.DependencyObject instance = _ChartSeries;
 			if (instance != null)
 			{
 				// A name scope already present on the root is kept. The new scope holding the

@@ -45,7 +45,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 	    						    // and by field would point at different elements.
 	    						    nameScope.RegisterName("seriesPanel", c129);
 	    						    this.seriesPanel = c129;
-	    							((global::Windows.UI.Xaml.FrameworkElement)c129).CreationComplete();
+	    							c129.CreationComplete();
 	    						}),
 	    						ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(
 	    						new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter() 
@@ -56,7 +56,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 	    						{
 	    						    nameScope.RegisterName("adornmentPresenter", c130);
 	    						    this.adornmentPresenter = c130;
-	    							((global::Windows.UI.Xaml.FrameworkElement)c130).CreationComplete();
+	    							c130.CreationComplete();
 	    						})
 	    					}
 	    				}, c131 =>
@@ -65,14 +65,14 @@ namespace Syncfusion.SfChart.Uno.__Resources
 	    				    // registered, so the root panel is registered last of the three names.
 	    				    nameScope.RegisterName("PART_SeriesRootPanel", c131);
 	    				    this.PART_SeriesRootPanel = c131;
-	    					((global::Windows.UI.Xaml.FrameworkElement)c131).CreationComplete();
+	    					c131.CreationComplete();
 	    				})
 	    			}
 	    		}, c132 =>
 	    		{
-	    			((global::Windows.UI.Xaml.FrameworkElement)c132).CreationComplete();
+	    			c132.CreationComplete();
 	    		});
-		    var rootDependencyObject = __rootInstance as global::Windows.UI.Xaml.DependencyObject;
+		    global::Windows.UI.Xaml.DependencyObject rootDependencyObject = __rootInstance;
             if (rootDependencyObject != null)
             {
                 // A name scope already present on the root is kept as is, and the local scope then
@@ -86,9 +86,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
                 // stay reachable while the tree is alive.
                 global::Uno.UI.FrameworkElementHelper.AddObjectReference(rootDependencyObject, this);
             }
-            // Returns null if the root is not a UIElement; the outer Grid always is, so this cast
-            // does not fail here.
-            return __rootInstance as global::Windows.UI.Xaml.UIElement;
+            return __rootInstance;
 		}
 		#pragma warning disable 114
 		/// <summary>

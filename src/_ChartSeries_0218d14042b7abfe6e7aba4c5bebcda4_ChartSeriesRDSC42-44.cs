@@ -70,9 +70,9 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				__owner.CreationComplete();
 			});
 			global::Windows.UI.Xaml.DependencyObject dependencyObject;
-			// The cast result is tested before use, so the scope and reference steps run only on a
+			// The root is tested before use, so the scope and reference steps run only on a
 			// non-null root.
-			if ((dependencyObject = (global::Windows.UI.Xaml.DependencyObject)__rootInstance) is object)
+			if ((dependencyObject = __rootInstance) is object)
 			{
 				// The new scope is attached only when the root has none. If a scope is already
 				// present it is kept, and the names registered above are not reachable through the
@@ -206,7 +206,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				__owner.CreationComplete();
 			});
 			global::Windows.UI.Xaml.DependencyObject dependencyObject;
-			if ((dependencyObject = (global::Windows.UI.Xaml.DependencyObject)__rootInstance) is object)
+			if ((dependencyObject = __rootInstance) is object)
 			{
 				// An existing scope on the root takes priority over the one built here.
 				if (global::Windows.UI.Xaml.NameScope.GetNameScope(dependencyObject) is null)
@@ -322,7 +322,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				__owner.CreationComplete();
 			});
 			global::Windows.UI.Xaml.DependencyObject dependencyObject;
-			if ((dependencyObject = (global::Windows.UI.Xaml.DependencyObject)__rootInstance) is object)
+			if ((dependencyObject = __rootInstance) is object)
 			{
 				// The scope is attached only when the root has none of its own.
 				if (global::Windows.UI.Xaml.NameScope.GetNameScope(dependencyObject) is null)

@@ -38,7 +38,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								// Storing through the property puts the instance in its subject,
 								// so readers of that subject see the same element registered under
 								// the name.
-								seriesPanel = (global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel)c21;
+								seriesPanel = c21;
 								c21.CreationComplete();
 							}))
 
@@ -50,7 +50,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 							}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler1((c22) =>
 							{
 								__nameScope.RegisterName("adornmentPresenter", c22);
-								adornmentPresenter = (global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter)c22;
+								adornmentPresenter = c22;
 								c22.CreationComplete();
 							}))
 
@@ -59,7 +59,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler2((c23) =>
 					{
 						__nameScope.RegisterName("PART_SeriesRootPanel", c23);
-						PART_SeriesRootPanel = (global::Windows.UI.Xaml.Controls.Grid)c23;
+						PART_SeriesRootPanel = c23;
 						c23.CreationComplete();
 					}))
 

@@ -38,7 +38,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								// Storing through the property puts the instance in its subject,
 								// so readers of that subject see the same element registered under
 								// the name.
-								seriesPanel = (global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel)c25;
+								seriesPanel = c25;
 								c25.CreationComplete();
 							}))
 
@@ -50,7 +50,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 							}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler1((c26) =>
 							{
 								__nameScope.RegisterName("adornmentPresenter", c26);
-								adornmentPresenter = (global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter)c26;
+								adornmentPresenter = c26;
 								c26.CreationComplete();
 							}))
 
@@ -59,7 +59,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler2((c27) =>
 					{
 						__nameScope.RegisterName("PART_SeriesRootPanel", c27);
-						PART_SeriesRootPanel = (global::Windows.UI.Xaml.Controls.Grid)c27;
+						PART_SeriesRootPanel = c27;
 						c27.CreationComplete();
 					}))
 

@@ -38,7 +38,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								// Storing through the property puts the instance in its subject,
 								// so readers of that subject see the same element registered under
 								// the name.
-								seriesPanel = (global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel)c29;
+								seriesPanel = c29;
 								c29.CreationComplete();
 							}))
 
@@ -50,7 +50,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 							}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler1((c30) =>
 							{
 								__nameScope.RegisterName("adornmentPresenter", c30);
-								adornmentPresenter = (global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter)c30;
+								adornmentPresenter = c30;
 								c30.CreationComplete();
 							}))
 
@@ -59,7 +59,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler2((c31) =>
 					{
 						__nameScope.RegisterName("PART_SeriesRootPanel", c31);
-						PART_SeriesRootPanel = (global::Windows.UI.Xaml.Controls.Grid)c31;
+						PART_SeriesRootPanel = c31;
 						c31.CreationComplete();
 					}))
 

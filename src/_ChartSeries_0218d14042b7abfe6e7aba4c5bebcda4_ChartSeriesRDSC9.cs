@@ -38,7 +38,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 								// Storing through the property puts the instance in its subject,
 								// so readers of that subject see the same element registered under
 								// the name.
-								seriesPanel = (global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel)c33;
+								seriesPanel = c33;
 								c33.CreationComplete();
 							}))
 
@@ -50,7 +50,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 							}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler1((c34) =>
 							{
 								__nameScope.RegisterName("adornmentPresenter", c34);
-								adornmentPresenter = (global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter)c34;
+								adornmentPresenter = c34;
 								c34.CreationComplete();
 							}))
 
@@ -59,7 +59,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					}, new ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.XamlApplyHandler2((c35) =>
 					{
 						__nameScope.RegisterName("PART_SeriesRootPanel", c35);
-						PART_SeriesRootPanel = (global::Windows.UI.Xaml.Controls.Grid)c35;
+						PART_SeriesRootPanel = c35;
 						c35.CreationComplete();
 					}))
 

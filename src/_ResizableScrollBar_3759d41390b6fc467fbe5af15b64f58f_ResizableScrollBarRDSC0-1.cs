@@ -23,7 +23,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
             var rootGrid = new global::Windows.UI.Xaml.Controls.Grid {
                 IsParsing = true,
                 Name = "Root",
-                Background = (global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent,
+                Background = global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent,
                 Width = 15
             };
 
@@ -31,7 +31,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
                 IsParsing = true,
                 Name = "Border",
                 BorderThickness = new global::Windows.UI.Xaml.Thickness(0),
-                Background = (global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB((byte)255, (byte)183, (byte)183, (byte)183),
+                Background = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 183, 183, 183),
                 Child = ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter {
                     IsParsing = true,
                     Name = "ContentPresenter"
@@ -63,7 +63,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
                         Path = (global::Windows.UI.Xaml.PropertyPath)"VerticalContentAlignment",
                         RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
                     });
-                    ((global::Windows.UI.Xaml.FrameworkElement)c0).CreationComplete();
+                    c0.CreationComplete();
                 }))
             }, new ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.XamlApplyHandler1((global::Windows.UI.Xaml.Controls.Border c1) =>
             {
@@ -73,7 +73,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
                     Path = (global::Windows.UI.Xaml.PropertyPath)"BorderBrush",
                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
                 });
-                ((global::Windows.UI.Xaml.FrameworkElement)c1).CreationComplete();
+                c1.CreationComplete();
             })));
 
             rootGrid.Children.Add(ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle {
@@ -83,13 +83,13 @@ namespace Syncfusion.SfChart.Uno.__Resources {
                 Opacity = 0,
                 StrokeDashOffset = 1.5,
                 StrokeEndLineCap = global::Windows.UI.Xaml.Media.PenLineCap.Square,
-                Stroke = (global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB((byte)255, (byte)183, (byte)183, (byte)183),
+                Stroke = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 183, 183, 183),
                 StrokeDashArray = (global::Windows.UI.Xaml.Media.DoubleCollection)"1,1"
             }, new ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.XamlApplyHandler2((global::Windows.UI.Xaml.Shapes.Rectangle c2) =>
             {
                 nameScope.RegisterName("FocusVisualWhite", c2);
                 this.FocusVisualWhite = c2;
-                ((global::Windows.UI.Xaml.FrameworkElement)c2).CreationComplete();
+                c2.CreationComplete();
             })));
 
             rootGrid.Children.Add(ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle {
@@ -99,20 +99,20 @@ namespace Syncfusion.SfChart.Uno.__Resources {
                 Opacity = 0,
                 StrokeDashOffset = 0.5,
                 StrokeEndLineCap = global::Windows.UI.Xaml.Media.PenLineCap.Square,
-                Stroke = (global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB((byte)255, (byte)183, (byte)183, (byte)183),
+                Stroke = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 183, 183, 183),
                 StrokeDashArray = (global::Windows.UI.Xaml.Media.DoubleCollection)"1,1"
             }, new ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.XamlApplyHandler2((global::Windows.UI.Xaml.Shapes.Rectangle c3) =>
             {
                 nameScope.RegisterName("FocusVisualBlack", c3);
                 this.FocusVisualBlack = c3;
-                ((global::Windows.UI.Xaml.FrameworkElement)c3).CreationComplete();
+                c3.CreationComplete();
             })));
 
             global::Windows.UI.Xaml.Controls.Grid result = ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(rootGrid, new ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.XamlApplyHandler3((global::Windows.UI.Xaml.Controls.Grid c4) =>
             {
                 nameScope.RegisterName("Root", c4);
                 this.Root = c4;
-                ((global::Windows.UI.Xaml.FrameworkElement)c4).CreationComplete();
+                c4.CreationComplete();
             }));
 
             global::Windows.UI.Xaml.DependencyObject __rootInstance = result;
@@ -216,7 +216,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
             var rootGrid = new global::Windows.UI.Xaml.Controls.Grid {
                 IsParsing = true,
                 Name = "Root",
-                Background = (global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent,
+                Background = global::Windows.UI.Xaml.SolidColorBrushHelper.Transparent,
                 Height = 15
             };
 
@@ -224,7 +224,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
                 IsParsing = true,
                 Name = "Border",
                 BorderThickness = new global::Windows.UI.Xaml.Thickness(0),
-                Background = (global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB((byte)255, (byte)183, (byte)183, (byte)183),
+                Background = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 183, 183, 183),
                 Child = ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Controls.ContentPresenter {
                     IsParsing = true,
                     Name = "ContentPresenter"
@@ -256,7 +256,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
                         Path = (global::Windows.UI.Xaml.PropertyPath)"VerticalContentAlignment",
                         RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
                     });
-                    ((global::Windows.UI.Xaml.FrameworkElement)c5).CreationComplete();
+                    c5.CreationComplete();
                 }))
             }, new ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.XamlApplyHandler1((global::Windows.UI.Xaml.Controls.Border c6) =>
             {
@@ -266,7 +266,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
                     Path = (global::Windows.UI.Xaml.PropertyPath)"BorderBrush",
                     RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
                 });
-                ((global::Windows.UI.Xaml.FrameworkElement)c6).CreationComplete();
+                c6.CreationComplete();
             })));
 
             rootGrid.Children.Add(ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle {
@@ -276,13 +276,13 @@ namespace Syncfusion.SfChart.Uno.__Resources {
                 Opacity = 0,
                 StrokeDashOffset = 1.5,
                 StrokeEndLineCap = global::Windows.UI.Xaml.Media.PenLineCap.Square,
-                Stroke = (global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB((byte)255, (byte)183, (byte)183, (byte)183),
+                Stroke = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 183, 183, 183),
                 StrokeDashArray = (global::Windows.UI.Xaml.Media.DoubleCollection)"1,1"
             }, new ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.XamlApplyHandler2((global::Windows.UI.Xaml.Shapes.Rectangle c7) =>
             {
                 nameScope.RegisterName("FocusVisualWhite", c7);
                 this.FocusVisualWhite = c7;
-                ((global::Windows.UI.Xaml.FrameworkElement)c7).CreationComplete();
+                c7.CreationComplete();
             })));
 
             rootGrid.Children.Add(ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle {
@@ -292,20 +292,20 @@ namespace Syncfusion.SfChart.Uno.__Resources {
                 Opacity = 0,
                 StrokeDashOffset = 0.5,
                 StrokeEndLineCap = global::Windows.UI.Xaml.Media.PenLineCap.Square,
-                Stroke = (global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB((byte)255, (byte)183, (byte)183, (byte)183),
+                Stroke = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 183, 183, 183),
                 StrokeDashArray = (global::Windows.UI.Xaml.Media.DoubleCollection)"1,1"
             }, new ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.XamlApplyHandler2((global::Windows.UI.Xaml.Shapes.Rectangle c8) =>
             {
                 nameScope.RegisterName("FocusVisualBlack", c8);
                 this.FocusVisualBlack = c8;
-                ((global::Windows.UI.Xaml.FrameworkElement)c8).CreationComplete();
+                c8.CreationComplete();
             })));
 
             global::Windows.UI.Xaml.Controls.Grid result = ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(rootGrid, new ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.XamlApplyHandler3((global::Windows.UI.Xaml.Controls.Grid c9) =>
             {
                 nameScope.RegisterName("Root", c9);
                 this.Root = c9;
-                ((global::Windows.UI.Xaml.FrameworkElement)c9).CreationComplete();
+                c9.CreationComplete();
             }));
 
             global::Windows.UI.Xaml.DependencyObject __rootInstance = result;

@@ -43,7 +43,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					RadiusX = 8,
 					RadiusY = 8
 				}
-				.Apply(c4 => { nameScope.RegisterName("Background", (object)c4); this.Background = c4; c4.CreationComplete(); })
+				.Apply(c4 => { nameScope.RegisterName("Background", c4); this.Background = c4; c4.CreationComplete(); })
 			)
 			.AddChild(
 				new global::Windows.UI.Xaml.Shapes.Rectangle()
@@ -58,13 +58,13 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					Margin = new global::Windows.UI.Xaml.Thickness(1),
 					IsHitTestVisible = false
 				}
-				.Apply(c5 => { nameScope.RegisterName("Highlight", (object)c5); this.Highlight = c5; c5.CreationComplete(); })
+				.Apply(c5 => { nameScope.RegisterName("Highlight", c5); this.Highlight = c5; c5.CreationComplete(); })
 			)
 			.AddChild(
 				new global::Windows.UI.Xaml.Shapes.Path()
 				{
 					IsParsing = true ,
-					Fill =  new global::Windows.UI.Xaml.Media.SolidColorBrush() { Color = global::Windows.UI.ColorHelper.FromARGB(255, 51,51,51) }.Apply(c6 => { nameScope.RegisterName("ButtonColor", (object)c6); this.ButtonColor = c6; }),
+					Fill =  new global::Windows.UI.Xaml.Media.SolidColorBrush() { Color = global::Windows.UI.ColorHelper.FromARGB(255, 51,51,51) }.Apply(c6 => { nameScope.RegisterName("ButtonColor", c6); this.ButtonColor = c6; }),
 					Stretch =  global::Windows.UI.Xaml.Media.Stretch.Uniform,
 					Height = 8,
 					Width = 4,
@@ -82,12 +82,12 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					RadiusX = 8,
 					RadiusY = 8
 				}
-				.Apply(c8 => { nameScope.RegisterName("DisabledElement", (object)c8); this.DisabledElement = c8; c8.CreationComplete(); })
+				.Apply(c8 => { nameScope.RegisterName("DisabledElement", c8); this.DisabledElement = c8; c8.CreationComplete(); })
 			);
 
 			// Root is registered and completed only after all four children were added, so its own
 			// name joins the same scope the children already use.
-			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c9 => { nameScope.RegisterName("Root", (object)c9); this.Root = c9; c9.CreationComplete(); });;
+			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c9 => { nameScope.RegisterName("Root", c9); this.Root = c9; c9.CreationComplete(); });;
 
 			global::Windows.UI.Xaml.DependencyObject dependencyObject = c3;
 			if (dependencyObject != null)
@@ -200,13 +200,13 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					RadiusX = 8,
 					RadiusY = 8
 				}
-				.Apply(c5 => { nameScope.RegisterName("Background", (object)c5); this.Background = c5; c5.CreationComplete(); })
+				.Apply(c5 => { nameScope.RegisterName("Background", c5); this.Background = c5; c5.CreationComplete(); })
 			)
 			.AddChild(
 				new global::Windows.UI.Xaml.Shapes.Path()
 				{
 					IsParsing = true ,
-					Fill =  new global::Windows.UI.Xaml.Media.SolidColorBrush() { Color = global::Windows.UI.ColorHelper.FromARGB(255, 51,51,51) }.Apply(c6 => { nameScope.RegisterName("ButtonColor", (object)c6); this.ButtonColor = c6; }),
+					Fill =  new global::Windows.UI.Xaml.Media.SolidColorBrush() { Color = global::Windows.UI.ColorHelper.FromARGB(255, 51,51,51) }.Apply(c6 => { nameScope.RegisterName("ButtonColor", c6); this.ButtonColor = c6; }),
 					Stretch =  global::Windows.UI.Xaml.Media.Stretch.Uniform,
 					Height = 8,
 					Width = 4,
@@ -224,10 +224,10 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					RadiusX = 8,
 					RadiusY = 9
 				}
-				.Apply(c8 => { nameScope.RegisterName("DisabledElement", (object)c8); this.DisabledElement = c8; c8.CreationComplete(); })
+				.Apply(c8 => { nameScope.RegisterName("DisabledElement", c8); this.DisabledElement = c8; c8.CreationComplete(); })
 			);
 
-			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c9 => { nameScope.RegisterName("Root", (object)c9); this.Root = c9; c9.CreationComplete(); });;
+			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c9 => { nameScope.RegisterName("Root", c9); this.Root = c9; c9.CreationComplete(); });;
 
 			global::Windows.UI.Xaml.DependencyObject dependencyObject = c3;
 			if (dependencyObject != null)
@@ -316,7 +316,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					RadiusX = 8,
 					RadiusY = 8
 				}
-				.Apply(c5 => { nameScope.RegisterName("Background", (object)c5); this.Background = c5; c5.CreationComplete(); })
+				.Apply(c5 => { nameScope.RegisterName("Background", c5); this.Background = c5; c5.CreationComplete(); })
 			)
 			.AddChild(
 				new global::Windows.UI.Xaml.Shapes.Rectangle()
@@ -331,13 +331,13 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					Margin = new global::Windows.UI.Xaml.Thickness(1),
 					IsHitTestVisible = false
 				}
-				.Apply(c6 => { nameScope.RegisterName("Highlight", (object)c6); this.Highlight = c6; c6.CreationComplete(); })
+				.Apply(c6 => { nameScope.RegisterName("Highlight", c6); this.Highlight = c6; c6.CreationComplete(); })
 			)
 			.AddChild(
 				new global::Windows.UI.Xaml.Shapes.Path()
 				{
 					IsParsing = true ,
-					Fill =  new global::Windows.UI.Xaml.Media.SolidColorBrush() { Color = global::Windows.UI.ColorHelper.FromARGB(255, 51,51,51) }.Apply(c7 => { nameScope.RegisterName("ButtonColor", (object)c7); this.ButtonColor = c7; }),
+					Fill =  new global::Windows.UI.Xaml.Media.SolidColorBrush() { Color = global::Windows.UI.ColorHelper.FromARGB(255, 51,51,51) }.Apply(c7 => { nameScope.RegisterName("ButtonColor", c7); this.ButtonColor = c7; }),
 					Stretch =  global::Windows.UI.Xaml.Media.Stretch.Uniform,
 					Height = 4,
 					Width = 8,
@@ -355,12 +355,12 @@ namespace Syncfusion.SfChart.Uno.__Resources
 					RadiusX = 8,
 					RadiusY = 8
 				}
-				.Apply(c9 => { nameScope.RegisterName("DisabledElement", (object)c9); this.DisabledElement = c9; c9.CreationComplete(); })
+				.Apply(c9 => { nameScope.RegisterName("DisabledElement", c9); this.DisabledElement = c9; c9.CreationComplete(); })
 			);
 
 			// As in the other variants, Root gets its name only after every child is already in
 			// the scope.
-			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c10 => { nameScope.RegisterName("Root", (object)c10); this.Root = c10; c10.CreationComplete(); });;
+			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c10 => { nameScope.RegisterName("Root", c10); this.Root = c10; c10.CreationComplete(); });;
 
 			global::Windows.UI.Xaml.DependencyObject dependencyObject = c3;
 			if (dependencyObject != null)

@@ -38,7 +38,7 @@ nameScope_Collection.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b6
 														,
 											Opacity = 0
 											,
-						Fill = ((global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 183, 183, 183))
+						Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 183, 183, 183)
 															,RadiusX = 8
 											,RadiusY = 8
 											,
@@ -64,7 +64,7 @@ nameScope_Collection1.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 														,
 											Opacity = 0
 											,
-						Stroke = ((global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 109, 189, 209))
+						Stroke = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 109, 189, 209)
 															,
 						StrokeThickness = 1
 										,
@@ -102,7 +102,7 @@ nameScope_Collection2.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 										,
 						Data = (global::Windows.UI.Xaml.Media.Geometry)"F1 M 541.537,173.589L 531.107,173.589L 536.322,167.49L 541.537,173.589 Z "
 									,
-						Fill = ((global::Windows.UI.Xaml.Media.Brush)global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush()
+						Fill = global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Media.SolidColorBrush()
 			{
 				Color = global::Windows.UI.ColorHelper.FromARGB(255, 51, 51, 51)
 			}, __that =>
@@ -115,7 +115,7 @@ nameScope_Collection2.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 				ButtonColor = __that;
 				return;
 }
-))
+)
 			}, __that =>
 			{
 __that.CreationComplete();return;
@@ -133,7 +133,7 @@ nameScope_Collection3.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 														,
 											Opacity = 0
 											,
-						Fill = ((global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 104, 104, 104))
+						Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 104, 104, 104)
 															,RadiusX = 8
 											,RadiusY = 8
 									}, __that =>
@@ -146,14 +146,14 @@ __that.CreationComplete();return;
 )));
 // Root is registered only after all its children are added, so every name in the tree is in
 // nameScope when it is attached.
-nameScope_Owner = ((global::Windows.UI.Xaml.Controls.Grid)global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(rootInstance, __that =>
+nameScope_Owner = global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(rootInstance, __that =>
 			{
 				nameScope.RegisterName("Root", __that);
 				
 				Root = __that;
 __that.CreationComplete();return;
 }
-));
+);
 if(nameScope_Owner != null)
 {
 // An existing name scope on the root is kept. In that case the names registered above are not
@@ -238,7 +238,7 @@ nameScope_Collection.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b6
 												,
 											Name="Background"
 										,
-						Fill = ((global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 104, 104, 104))
+						Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 104, 104, 104)
 															}, __that =>
 			{
 				nameScope.RegisterName("Background", __that);
@@ -279,7 +279,7 @@ nameScope_Collection2.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 							,
 						Data = (global::Windows.UI.Xaml.Media.Geometry)"M0,9.5190001 L7.9320002,9.5190001 7.9320002,10.313 0,10.313 z M0,4.7600002 L7.9320002,4.7600002 7.9320002,5.5539999 0,5.5539999 z M0,0 L7.9320002,0 7.9320002,0.7940001 0,0.7940001 z"
 									,
-						Fill = ((global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 63, 63, 63))
+						Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 63, 63, 63)
 															}, __that1 =>
 			{
 __that1.CreationComplete();return;
@@ -299,7 +299,7 @@ nameScope_Collection3.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 																		,
 						Data = (global::Windows.UI.Xaml.Media.Geometry)"M0,9.5200004 L7.9320002,9.5200004 7.9320002,10.314 0,10.314 z M0,4.7610006 L7.9320002,4.7610006 7.9320002,5.5550005 0,5.5550005 z M0,0 L7.9320002,0 7.9320002,0.79500008 0,0.79500008 z"
 									,
-						Fill = ((global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 170, 170, 170))
+						Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 170, 170, 170)
 															}, __that1 =>
 			{
 __that1.CreationComplete();return;
@@ -316,14 +316,14 @@ __that.CreationComplete();return;
 }
 )));
 // The same scope-attach and lifetime rules as the track builder apply here.
-nameScope_Owner = ((global::Windows.UI.Xaml.Controls.Grid)global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(rootInstance, __that =>
+nameScope_Owner = global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(rootInstance, __that =>
 			{
 				nameScope.RegisterName("ThumbVisual", __that);
 				
 				ThumbVisual = __that;
 __that.CreationComplete();return;
 }
-));
+);
 if(nameScope_Owner != null)
 {
 if(global::Windows.UI.Xaml.NameScope.GetNameScope(nameScope_Owner) == null)
@@ -376,7 +376,7 @@ nameScope_Collection.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b6
 												,
 											Name="Background"
 										,
-						Fill = ((global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 104, 104, 104))
+						Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 104, 104, 104)
 															}, __that =>
 			{
 				nameScope.RegisterName("Background", __that);
@@ -414,7 +414,7 @@ nameScope_Collection2.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 																		,
 						Data = (global::Windows.UI.Xaml.Media.Geometry)"M9.5190001,0 L10.313,0 10.313,7.9320002 9.5190001,7.9320002 z M4.7600002,0 L5.5539999,0 5.5539999,7.9320002 4.7600002,7.9320002 z M0,0 L0.7940001,0 0.7940001,7.9320002 0,7.9320002 z"
 									,
-						Fill = ((global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 170, 170, 170))
+						Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 170, 170, 170)
 															}, __that1 =>
 			{
 __that1.CreationComplete();return;
@@ -434,7 +434,7 @@ nameScope_Collection3.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 																		,
 						Data = (global::Windows.UI.Xaml.Media.Geometry)"M9.5200005,0 L10.314,0 10.314,7.9320002 9.5200005,7.9320002 z M4.7610002,0 L5.5549998,0 5.5549998,7.9320002 4.7610002,7.9320002 z M0,0 L0.7940001,0 0.7940001,7.9320002 0,7.9320002 z"
 									,
-						Fill = ((global::Windows.UI.Xaml.Media.Brush)global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 63, 63, 63))
+						Fill = global::Windows.UI.Xaml.SolidColorBrushHelper.FromARGB(255, 63, 63, 63)
 															}, __that1 =>
 			{
 __that1.CreationComplete();return;
@@ -451,14 +451,14 @@ __that.CreationComplete();return;
 )));
 // Same registration order as the other builders: the children are completed first, then the root
 // is named and completed.
-nameScope_Owner = ((global::Windows.UI.Xaml.Controls.Grid)global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(rootInstance, __that =>
+nameScope_Owner = global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(rootInstance, __that =>
 			{
 				nameScope.RegisterName("ThumbVisual", __that);
 				
 				ThumbVisual = __that;
 __that.CreationComplete();return;
 }
-));
+);
 if(nameScope_Owner != null)
 {
 if(global::Windows.UI.Xaml.NameScope.GetNameScope(nameScope_Owner) == null)
