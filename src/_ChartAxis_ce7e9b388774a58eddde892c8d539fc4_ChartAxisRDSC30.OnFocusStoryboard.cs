@@ -17,7 +17,6 @@ namespace Syncfusion.SfChart.Uno.__Resources
                 // The visual state manager looks this state up by the name "OnFocus". Renaming it
                 // breaks any GoToState call that uses the old name.
                 c374.Name = "OnFocus";
-                global::Windows.UI.Xaml.VisualState c375 = c374;
 
                 global::Windows.UI.Xaml.Media.Animation.Storyboard c376;
                 c376 = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
@@ -192,7 +191,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
                 };
                 // The storyboard is attached only after all six children are bound, so the state
                 // never holds a half-built storyboard.
-                c375.Storyboard = c376;
+                c374.Storyboard = c376;
             }
         }
 

@@ -15,11 +15,8 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			internal void aiy()
 			{
 				this.c84.Name = "OnView";
-				Windows.UI.Xaml.VisualState visualState = this.c84;
 				Windows.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard();
-				Windows.UI.Xaml.Media.Animation.TimelineCollection verticalTranslateXChildren = storyboard.Children;
 				Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames verticalTranslateXAnimation = new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalTranslateXFrames = verticalTranslateXAnimation.KeyFrames;
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame verticalTranslateXFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				verticalTranslateXFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 				// With a single key frame at time zero, the animation jumps straight to this value
@@ -27,20 +24,19 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				// state the vertical thumb sits at TranslateX 0.3, TranslateY 0 and ScaleX 3.
 				verticalTranslateXFrame.Value = 0.3;
 				verticalTranslateXFrame.EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase();
-				verticalTranslateXFrames.Add(verticalTranslateXFrame);
+				verticalTranslateXAnimation.KeyFrames.Add(verticalTranslateXFrame);
 				// Each target-binding delegate is created once and cached in a field of aix, so
 				// later runs of this method reuse the same handler instead of allocating a new
 				// closure. If the cached field is already set, the null branch is skipped and that
 				// stored handler is applied unchanged.
 				global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateXHandler = this.aix.aey;
-				global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 handler;
 				if (verticalTranslateXHandler == null)
 				{
 					// The assignment both caches the handler on aix and keeps it in the local, so
 					// the XamlApply call below always receives a non-null delegate. The lambda
 					// reads aix.aes when it runs, so it binds to whichever thumb element aes holds
 					// at that moment.
-					this.aix.aey = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
+					verticalTranslateXHandler = this.aix.aey = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
 						// The target name and the direct target are both set. The name keeps
 						// name-based lookup working, and the direct reference points the animation
@@ -53,145 +49,124 @@ namespace Syncfusion.SfChart.Uno.__Resources
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
 					}
 					;
-					verticalTranslateXHandler = handler;
 				}
 				// XamlApply runs the handler on the animation and returns it, so the timeline
 				// already carries its target and property when it is added to the storyboard.
-				verticalTranslateXChildren.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalTranslateXAnimation, verticalTranslateXHandler));
-				Windows.UI.Xaml.Media.Animation.TimelineCollection verticalTranslateYChildren = storyboard.Children;
+				storyboard.Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalTranslateXAnimation, verticalTranslateXHandler));
 				Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames verticalTranslateYAnimation = new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalTranslateYFrames = verticalTranslateYAnimation.KeyFrames;
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame verticalTranslateYFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				verticalTranslateYFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 				verticalTranslateYFrame.Value = 0;
 				verticalTranslateYFrame.EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase();
-				verticalTranslateYFrames.Add(verticalTranslateYFrame);
+				verticalTranslateYAnimation.KeyFrames.Add(verticalTranslateYFrame);
 				global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalTranslateYHandler = this.aix.aez;
 				if (verticalTranslateYHandler == null)
 				{
-					this.aix.aez = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
+					verticalTranslateYHandler = this.aix.aez = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "VerticalThumb");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._VerticalThumbSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
 					}
 					;
-					verticalTranslateYHandler = handler;
 				}
-				verticalTranslateYChildren.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalTranslateYAnimation, verticalTranslateYHandler));
-				Windows.UI.Xaml.Media.Animation.TimelineCollection verticalScaleXChildren = storyboard.Children;
+				storyboard.Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalTranslateYAnimation, verticalTranslateYHandler));
 				Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames verticalScaleXAnimation = new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalScaleXFrames = verticalScaleXAnimation.KeyFrames;
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame verticalScaleXFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				verticalScaleXFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 				// This widens the vertical thumb threefold along X as soon as the state applies.
 				// Its Y scale is not animated here.
 				verticalScaleXFrame.Value = 3;
 				verticalScaleXFrame.EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase();
-				verticalScaleXFrames.Add(verticalScaleXFrame);
+				verticalScaleXAnimation.KeyFrames.Add(verticalScaleXFrame);
 				global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalScaleXHandler = this.aix.afa;
 				if (verticalScaleXHandler == null)
 				{
-					this.aix.afa = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
+					verticalScaleXHandler = this.aix.afa = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "VerticalThumb");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._VerticalThumbSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleX)");
 					}
 					;
-					verticalScaleXHandler = handler;
 				}
-				verticalScaleXChildren.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalScaleXAnimation, verticalScaleXHandler));
-				Windows.UI.Xaml.Media.Animation.TimelineCollection horizontalTranslateXChildren = storyboard.Children;
+				storyboard.Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalScaleXAnimation, verticalScaleXHandler));
 				Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames horizontalTranslateXAnimation = new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection horizontalTranslateXFrames = horizontalTranslateXAnimation.KeyFrames;
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame horizontalTranslateXFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				horizontalTranslateXFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 				horizontalTranslateXFrame.Value = 0;
 				horizontalTranslateXFrame.EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase();
-				horizontalTranslateXFrames.Add(horizontalTranslateXFrame);
+				horizontalTranslateXAnimation.KeyFrames.Add(horizontalTranslateXFrame);
 				global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateXHandler = this.aix.afb;
 				if (horizontalTranslateXHandler == null)
 				{
-					this.aix.afb = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
+					horizontalTranslateXHandler = this.aix.afb = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "HorizontalThumb");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._HorizontalThumbSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateX)");
 					}
 					;
-					horizontalTranslateXHandler = handler;
 				}
-				horizontalTranslateXChildren.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalTranslateXAnimation, horizontalTranslateXHandler));
-				Windows.UI.Xaml.Media.Animation.TimelineCollection horizontalTranslateYChildren = storyboard.Children;
+				storyboard.Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalTranslateXAnimation, horizontalTranslateXHandler));
 				Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames horizontalTranslateYAnimation = new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection horizontalTranslateYFrames = horizontalTranslateYAnimation.KeyFrames;
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame horizontalTranslateYFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				horizontalTranslateYFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 				// The horizontal thumb mirrors the vertical one with its axes swapped: TranslateX
 				// 0, TranslateY 0.3 and ScaleY 3.
 				horizontalTranslateYFrame.Value = 0.3;
 				horizontalTranslateYFrame.EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase();
-				horizontalTranslateYFrames.Add(horizontalTranslateYFrame);
+				horizontalTranslateYAnimation.KeyFrames.Add(horizontalTranslateYFrame);
 				global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalTranslateYHandler = this.aix.afc;
 				if (horizontalTranslateYHandler == null)
 				{
-					this.aix.afc = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
+					horizontalTranslateYHandler = this.aix.afc = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "HorizontalThumb");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._HorizontalThumbSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.TranslateY)");
 					}
 					;
-					horizontalTranslateYHandler = handler;
 				}
-				horizontalTranslateYChildren.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalTranslateYAnimation, horizontalTranslateYHandler));
-				Windows.UI.Xaml.Media.Animation.TimelineCollection horizontalScaleYChildren = storyboard.Children;
+				storyboard.Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalTranslateYAnimation, horizontalTranslateYHandler));
 				Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames horizontalScaleYAnimation = new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection horizontalScaleYFrames = horizontalScaleYAnimation.KeyFrames;
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame horizontalScaleYFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				horizontalScaleYFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 				// This stretches the horizontal thumb threefold along Y. Its X scale is not
 				// animated here.
 				horizontalScaleYFrame.Value = 3;
 				horizontalScaleYFrame.EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase();
-				horizontalScaleYFrames.Add(horizontalScaleYFrame);
+				horizontalScaleYAnimation.KeyFrames.Add(horizontalScaleYFrame);
 				global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalScaleYHandler = this.aix.afd;
 				if (horizontalScaleYHandler == null)
 				{
-					this.aix.afd = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
+					horizontalScaleYHandler = this.aix.afd = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "HorizontalThumb");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._HorizontalThumbSubject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.RenderTransform).(Windows.UI.Xaml.Media:CompositeTransform.ScaleY)");
 					}
 					;
-					horizontalScaleYHandler = handler;
 				}
-				horizontalScaleYChildren.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalScaleYAnimation, horizontalScaleYHandler));
-				Windows.UI.Xaml.Media.Animation.TimelineCollection horizontalHand1Children = storyboard.Children;
+				storyboard.Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalScaleYAnimation, horizontalScaleYHandler));
 				Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames horizontalHand1Animation = new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection horizontalHand1StartFrames = horizontalHand1Animation.KeyFrames;
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame horizontalHand1StartFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				// The start frame at time zero has no easing function, and it pins Opacity to 0 so
 				// every fade begins from fully transparent.
 				horizontalHand1StartFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 				horizontalHand1StartFrame.Value = 0;
-				horizontalHand1StartFrames.Add(horizontalHand1StartFrame);
-				// KeyFrames returns the same collection as the start frame used, so this adds a
-				// second frame to the same animation rather than creating a new one.
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection horizontalHand1EndFrames = horizontalHand1Animation.KeyFrames;
+				horizontalHand1Animation.KeyFrames.Add(horizontalHand1StartFrame);
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame horizontalHand1EndFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				// 6,000,000 ticks at 100 ns each equals 0.6 seconds. Opacity rises from 0 to 1
 				// over that span, and the CircleEase set on this end frame shapes the whole fade.
 				horizontalHand1EndFrame.KeyTime = global::System.TimeSpan.FromTicks(6000000);
 				horizontalHand1EndFrame.Value = 1;
 				horizontalHand1EndFrame.EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase();
-				horizontalHand1EndFrames.Add(horizontalHand1EndFrame);
+				horizontalHand1Animation.KeyFrames.Add(horizontalHand1EndFrame);
 				global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand1Handler = this.aix.afe;
 				if (horizontalHand1Handler == null)
 				{
-					this.aix.afe = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
+					horizontalHand1Handler = this.aix.afe = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
 						// Each of the four grip handles, horizontal and vertical, Hand1 and Hand2,
 						// gets its own identical fade, so changing the timing means changing all
@@ -203,91 +178,78 @@ namespace Syncfusion.SfChart.Uno.__Resources
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.Opacity)");
 					}
 					;
-					horizontalHand1Handler = handler;
 				}
-				horizontalHand1Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalHand1Animation, horizontalHand1Handler));
-				Windows.UI.Xaml.Media.Animation.TimelineCollection horizontalHand2Children = storyboard.Children;
+				storyboard.Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalHand1Animation, horizontalHand1Handler));
 				Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames horizontalHand2Animation = new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection horizontalHand2StartFrames = horizontalHand2Animation.KeyFrames;
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame horizontalHand2StartFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				horizontalHand2StartFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 				horizontalHand2StartFrame.Value = 0;
-				horizontalHand2StartFrames.Add(horizontalHand2StartFrame);
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection horizontalHand2EndFrames = horizontalHand2Animation.KeyFrames;
+				horizontalHand2Animation.KeyFrames.Add(horizontalHand2StartFrame);
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame horizontalHand2EndFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				horizontalHand2EndFrame.KeyTime = global::System.TimeSpan.FromTicks(6000000);
 				horizontalHand2EndFrame.Value = 1;
 				horizontalHand2EndFrame.EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase();
-				horizontalHand2EndFrames.Add(horizontalHand2EndFrame);
+				horizontalHand2Animation.KeyFrames.Add(horizontalHand2EndFrame);
 				global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 horizontalHand2Handler = this.aix.aff;
 				if (horizontalHand2Handler == null)
 				{
-					this.aix.aff = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
+					horizontalHand2Handler = this.aix.aff = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "HorizontalThumbHand2");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._HorizontalThumbHand2Subject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.Opacity)");
 					}
 					;
-					horizontalHand2Handler = handler;
 				}
-				horizontalHand2Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalHand2Animation, horizontalHand2Handler));
-				Windows.UI.Xaml.Media.Animation.TimelineCollection verticalHand1Children = storyboard.Children;
+				storyboard.Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(horizontalHand2Animation, horizontalHand2Handler));
 				Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames verticalHand1Animation = new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalHand1StartFrames = verticalHand1Animation.KeyFrames;
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame verticalHand1StartFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				verticalHand1StartFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 				verticalHand1StartFrame.Value = 0;
-				verticalHand1StartFrames.Add(verticalHand1StartFrame);
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalHand1EndFrames = verticalHand1Animation.KeyFrames;
+				verticalHand1Animation.KeyFrames.Add(verticalHand1StartFrame);
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame verticalHand1EndFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				verticalHand1EndFrame.KeyTime = global::System.TimeSpan.FromTicks(6000000);
 				verticalHand1EndFrame.Value = 1;
 				verticalHand1EndFrame.EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase();
-				verticalHand1EndFrames.Add(verticalHand1EndFrame);
+				verticalHand1Animation.KeyFrames.Add(verticalHand1EndFrame);
 				global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand1Handler = this.aix.afg;
 				if (verticalHand1Handler == null)
 				{
-					this.aix.afg = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
+					verticalHand1Handler = this.aix.afg = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "VerticalThumbHand1");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._VerticalThumbHand1Subject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.Opacity)");
 					}
 					;
-					verticalHand1Handler = handler;
 				}
-				verticalHand1Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalHand1Animation, verticalHand1Handler));
-				Windows.UI.Xaml.Media.Animation.TimelineCollection verticalHand2Children = storyboard.Children;
+				storyboard.Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalHand1Animation, verticalHand1Handler));
 				Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames verticalHand2Animation = new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames();
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalHand2StartFrames = verticalHand2Animation.KeyFrames;
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame verticalHand2StartFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				verticalHand2StartFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 				verticalHand2StartFrame.Value = 0;
-				verticalHand2StartFrames.Add(verticalHand2StartFrame);
-				Windows.UI.Xaml.Media.Animation.DoubleKeyFrameCollection verticalHand2EndFrames = verticalHand2Animation.KeyFrames;
+				verticalHand2Animation.KeyFrames.Add(verticalHand2StartFrame);
 				Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame verticalHand2EndFrame = new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame();
 				verticalHand2EndFrame.KeyTime = global::System.TimeSpan.FromTicks(6000000);
 				verticalHand2EndFrame.Value = 1;
 				verticalHand2EndFrame.EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase();
-				verticalHand2EndFrames.Add(verticalHand2EndFrame);
+				verticalHand2Animation.KeyFrames.Add(verticalHand2EndFrame);
 				global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.XamlApplyHandler18 verticalHand2Handler = this.aix.afh;
 				if (verticalHand2Handler == null)
 				{
-					this.aix.afh = handler = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
+					verticalHand2Handler = this.aix.afh = (global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames target) =>
 					{
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(target, "VerticalThumbHand2");
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(target, this.aix.aes._VerticalThumbHand2Subject);
 						global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(target, "(Windows.UI.Xaml:UIElement.Opacity)");
 					}
 					;
-					verticalHand2Handler = handler;
 				}
-				verticalHand2Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalHand2Animation, verticalHand2Handler));
+				storyboard.Children.Add(global::Syncfusion.SfChart.Uno.ChartAxis_ce7e9b388774a58eddde892c8d539fc4XamlApplyExtensions.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(verticalHand2Animation, verticalHand2Handler));
 				// The storyboard is assigned only after all ten child animations are in place. The
 				// six thumb transforms take effect at once, while the four handle fades run for
 				// 0.6 seconds.
-				visualState.Storyboard = storyboard;
+				this.c84.Storyboard = storyboard;
 			}
 		}
 		private sealed partial class ao
