@@ -14,77 +14,69 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		/// </summary>
 		public Windows.UI.Xaml.UIElement Build(object __ResourceOwner_386)
 		{
-			var __rootInstance = default(Windows.UI.Xaml.Controls.Grid);
 			// The three names are registered here while the tree is built, and the scope is
 			// attached to the root afterwards. Each name may appear only once in this scope, so a
 			// new element must not reuse one of them.
 			var __nameScope = new Windows.UI.Xaml.NameScope();
-			// The tree is built inside an action that runs at once. The result leaves it only
-			// through __rootInstance.
-			var ApplyOuterImpl = new global::System.Action(() =>
+			var __rootInstance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 			{
-				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				// The outer grid has no name and is not registered. Only its child is meant to
+				// be looked up.
+				IsParsing = true,
+				Children =
 				{
-					// The outer grid has no name and is not registered. Only its child is meant to
-					// be looked up.
-					IsParsing = true,
-					Children =
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 					{
-						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						// This Name and the string passed to RegisterName in the callback
+						// below must stay identical. The control finds the root panel by this
+						// name, so renaming only one of them breaks that lookup.
+						IsParsing = true,
+						Name = @"PART_SeriesRootPanel",
+						Children =
 						{
-							// This Name and the string passed to RegisterName in the callback
-							// below must stay identical. The control finds the root panel by this
-							// name, so renaming only one of them breaks that lookup.
-							IsParsing = true,
-							Name = @"PART_SeriesRootPanel",
-							Children =
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 							{
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
-								{
-									// Name and RegisterName string must match, as for
-									// PART_SeriesRootPanel.
-									IsParsing = true,
-									Name = @"seriesPanel",
-								}, __that =>
-								{
-									// Every callback keeps the same order: register the name, set
-									// the property, and call CreationComplete last. That way the
-									// name and property are already in place when CreationComplete
-									// runs.
-									__nameScope.RegisterName("seriesPanel", __that);
-									this.seriesPanel = __that;
-									__that.CreationComplete();
-								}),
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
-								{
-									// This presenter is declared after seriesPanel, so it comes
-									// later among the grid's children. When neither sets a
-									// z-index, it draws above the series.
-									IsParsing = true,
-									Name = @"adornmentPresenter",
-								}, __that =>
-								{
-									__nameScope.RegisterName("adornmentPresenter", __that);
-									this.adornmentPresenter = __that;
-									__that.CreationComplete();
-								}),
-							}
-						}, __that => 
-						{
-							__nameScope.RegisterName("PART_SeriesRootPanel", __that);
-							this.PART_SeriesRootPanel = __that;
-							__that.CreationComplete();
-						}),
-					}
-				}, __that => 
-				{
-					// The outer grid only gets CreationComplete, because nothing is registered or
-					// stored for it.
-					__that.CreationComplete();
-				});
-				__rootInstance = instance;
+								// Name and RegisterName string must match, as for
+								// PART_SeriesRootPanel.
+								IsParsing = true,
+								Name = @"seriesPanel",
+							}, __that =>
+							{
+								// Every callback keeps the same order: register the name, set
+								// the property, and call CreationComplete last. That way the
+								// name and property are already in place when CreationComplete
+								// runs.
+								__nameScope.RegisterName("seriesPanel", __that);
+								this.seriesPanel = __that;
+								__that.CreationComplete();
+							}),
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+							{
+								// This presenter is declared after seriesPanel, so it comes
+								// later among the grid's children. When neither sets a
+								// z-index, it draws above the series.
+								IsParsing = true,
+								Name = @"adornmentPresenter",
+							}, __that =>
+							{
+								__nameScope.RegisterName("adornmentPresenter", __that);
+								this.adornmentPresenter = __that;
+								__that.CreationComplete();
+							}),
+						}
+					}, __that => 
+					{
+						__nameScope.RegisterName("PART_SeriesRootPanel", __that);
+						this.PART_SeriesRootPanel = __that;
+						__that.CreationComplete();
+					}),
+				}
+			}, __that => 
+			{
+				// The outer grid only gets CreationComplete, because nothing is registered or
+				// stored for it.
+				__that.CreationComplete();
 			});
-			ApplyOuterImpl();
 			// If the root is null, this check also skips the scope and reference steps, and null
 			// is returned.
 			if (__rootInstance is global::Windows.UI.Xaml.DependencyObject doRoot)
@@ -169,56 +161,50 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		/// </summary>
 		public Windows.UI.Xaml.UIElement Build(object __ResourceOwner_388)
 		{
-			var __rootInstance = default(Windows.UI.Xaml.Controls.Grid);
 			var __nameScope = new Windows.UI.Xaml.NameScope();
-			var ApplyOuterImpl = new global::System.Action(() =>
+			var __rootInstance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 			{
-				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				IsParsing = true,
+				Children =
 				{
-					IsParsing = true,
-					Children =
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 					{
-						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						IsParsing = true,
+						Name = @"PART_SeriesRootPanel",
+						Children =
 						{
-							IsParsing = true,
-							Name = @"PART_SeriesRootPanel",
-							Children =
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 							{
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
-								{
-									IsParsing = true,
-									Name = @"seriesPanel",
-								}, __that =>
-								{
-									__nameScope.RegisterName("seriesPanel", __that);
-									this.seriesPanel = __that;
-									__that.CreationComplete();
-								}),
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
-								{
-									IsParsing = true,
-									Name = @"adornmentPresenter",
-								}, __that =>
-								{
-									__nameScope.RegisterName("adornmentPresenter", __that);
-									this.adornmentPresenter = __that;
-									__that.CreationComplete();
-								}),
-							}
-						}, __that => 
-						{
-							__nameScope.RegisterName("PART_SeriesRootPanel", __that);
-							this.PART_SeriesRootPanel = __that;
-							__that.CreationComplete();
-						}),
-					}
-				}, __that => 
-				{
-					__that.CreationComplete();
-				});
-				__rootInstance = instance;
+								IsParsing = true,
+								Name = @"seriesPanel",
+							}, __that =>
+							{
+								__nameScope.RegisterName("seriesPanel", __that);
+								this.seriesPanel = __that;
+								__that.CreationComplete();
+							}),
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+							{
+								IsParsing = true,
+								Name = @"adornmentPresenter",
+							}, __that =>
+							{
+								__nameScope.RegisterName("adornmentPresenter", __that);
+								this.adornmentPresenter = __that;
+								__that.CreationComplete();
+							}),
+						}
+					}, __that => 
+					{
+						__nameScope.RegisterName("PART_SeriesRootPanel", __that);
+						this.PART_SeriesRootPanel = __that;
+						__that.CreationComplete();
+					}),
+				}
+			}, __that => 
+			{
+				__that.CreationComplete();
 			});
-			ApplyOuterImpl();
 			if (__rootInstance is global::Windows.UI.Xaml.DependencyObject doRoot)
 			{
 				// A name scope already on the root is kept, and then the names registered here
@@ -282,56 +268,50 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		/// </summary>
 		public Windows.UI.Xaml.UIElement Build(object __ResourceOwner_390)
 		{
-			var __rootInstance = default(Windows.UI.Xaml.Controls.Grid);
 			var __nameScope = new Windows.UI.Xaml.NameScope();
-			var ApplyOuterImpl = new global::System.Action(() =>
+			var __rootInstance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 			{
-				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				IsParsing = true,
+				Children =
 				{
-					IsParsing = true,
-					Children =
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 					{
-						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						IsParsing = true,
+						Name = @"PART_SeriesRootPanel",
+						Children =
 						{
-							IsParsing = true,
-							Name = @"PART_SeriesRootPanel",
-							Children =
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 							{
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
-								{
-									IsParsing = true,
-									Name = @"seriesPanel",
-								}, __that =>
-								{
-									__nameScope.RegisterName("seriesPanel", __that);
-									this.seriesPanel = __that;
-									__that.CreationComplete();
-								}),
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
-								{
-									IsParsing = true,
-									Name = @"adornmentPresenter",
-								}, __that =>
-								{
-									__nameScope.RegisterName("adornmentPresenter", __that);
-									this.adornmentPresenter = __that;
-									__that.CreationComplete();
-								}),
-							}
-						}, __that => 
-						{
-							__nameScope.RegisterName("PART_SeriesRootPanel", __that);
-							this.PART_SeriesRootPanel = __that;
-							__that.CreationComplete();
-						}),
-					}
-				}, __that => 
-				{
-					__that.CreationComplete();
-				});
-				__rootInstance = instance;
+								IsParsing = true,
+								Name = @"seriesPanel",
+							}, __that =>
+							{
+								__nameScope.RegisterName("seriesPanel", __that);
+								this.seriesPanel = __that;
+								__that.CreationComplete();
+							}),
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+							{
+								IsParsing = true,
+								Name = @"adornmentPresenter",
+							}, __that =>
+							{
+								__nameScope.RegisterName("adornmentPresenter", __that);
+								this.adornmentPresenter = __that;
+								__that.CreationComplete();
+							}),
+						}
+					}, __that => 
+					{
+						__nameScope.RegisterName("PART_SeriesRootPanel", __that);
+						this.PART_SeriesRootPanel = __that;
+						__that.CreationComplete();
+					}),
+				}
+			}, __that => 
+			{
+				__that.CreationComplete();
 			});
-			ApplyOuterImpl();
 			if (__rootInstance is global::Windows.UI.Xaml.DependencyObject doRoot)
 			{
 				// A name scope already on the root is kept, and then the names registered here
@@ -395,56 +375,50 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		/// </summary>
 		public Windows.UI.Xaml.UIElement Build(object __ResourceOwner_393)
 		{
-			var __rootInstance = default(Windows.UI.Xaml.Controls.Grid);
 			var __nameScope = new Windows.UI.Xaml.NameScope();
-			var ApplyOuterImpl = new global::System.Action(() =>
+			var __rootInstance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 			{
-				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				IsParsing = true,
+				Children =
 				{
-					IsParsing = true,
-					Children =
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 					{
-						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						IsParsing = true,
+						Name = @"PART_SeriesRootPanel",
+						Children =
 						{
-							IsParsing = true,
-							Name = @"PART_SeriesRootPanel",
-							Children =
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 							{
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
-								{
-									IsParsing = true,
-									Name = @"seriesPanel",
-								}, __that =>
-								{
-									__nameScope.RegisterName("seriesPanel", __that);
-									this.seriesPanel = __that;
-									__that.CreationComplete();
-								}),
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
-								{
-									IsParsing = true,
-									Name = @"adornmentPresenter",
-								}, __that =>
-								{
-									__nameScope.RegisterName("adornmentPresenter", __that);
-									this.adornmentPresenter = __that;
-									__that.CreationComplete();
-								}),
-							}
-						}, __that => 
-						{
-							__nameScope.RegisterName("PART_SeriesRootPanel", __that);
-							this.PART_SeriesRootPanel = __that;
-							__that.CreationComplete();
-						}),
-					}
-				}, __that => 
-				{
-					__that.CreationComplete();
-				});
-				__rootInstance = instance;
+								IsParsing = true,
+								Name = @"seriesPanel",
+							}, __that =>
+							{
+								__nameScope.RegisterName("seriesPanel", __that);
+								this.seriesPanel = __that;
+								__that.CreationComplete();
+							}),
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+							{
+								IsParsing = true,
+								Name = @"adornmentPresenter",
+							}, __that =>
+							{
+								__nameScope.RegisterName("adornmentPresenter", __that);
+								this.adornmentPresenter = __that;
+								__that.CreationComplete();
+							}),
+						}
+					}, __that => 
+					{
+						__nameScope.RegisterName("PART_SeriesRootPanel", __that);
+						this.PART_SeriesRootPanel = __that;
+						__that.CreationComplete();
+					}),
+				}
+			}, __that => 
+			{
+				__that.CreationComplete();
 			});
-			ApplyOuterImpl();
 			if (__rootInstance is global::Windows.UI.Xaml.DependencyObject doRoot)
 			{
 				// A name scope already on the root is kept, and then the names registered here
@@ -508,56 +482,50 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		/// </summary>
 		public Windows.UI.Xaml.UIElement Build(object __ResourceOwner_395)
 		{
-			var __rootInstance = default(Windows.UI.Xaml.Controls.Grid);
 			var __nameScope = new Windows.UI.Xaml.NameScope();
-			var ApplyOuterImpl = new global::System.Action(() =>
+			var __rootInstance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 			{
-				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				IsParsing = true,
+				Children =
 				{
-					IsParsing = true,
-					Children =
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 					{
-						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						IsParsing = true,
+						Name = @"PART_SeriesRootPanel",
+						Children =
 						{
-							IsParsing = true,
-							Name = @"PART_SeriesRootPanel",
-							Children =
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 							{
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
-								{
-									IsParsing = true,
-									Name = @"seriesPanel",
-								}, __that =>
-								{
-									__nameScope.RegisterName("seriesPanel", __that);
-									this.seriesPanel = __that;
-									__that.CreationComplete();
-								}),
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
-								{
-									IsParsing = true,
-									Name = @"adornmentPresenter",
-								}, __that =>
-								{
-									__nameScope.RegisterName("adornmentPresenter", __that);
-									this.adornmentPresenter = __that;
-									__that.CreationComplete();
-								}),
-							}
-						}, __that => 
-						{
-							__nameScope.RegisterName("PART_SeriesRootPanel", __that);
-							this.PART_SeriesRootPanel = __that;
-							__that.CreationComplete();
-						}),
-					}
-				}, __that => 
-				{
-					__that.CreationComplete();
-				});
-				__rootInstance = instance;
+								IsParsing = true,
+								Name = @"seriesPanel",
+							}, __that =>
+							{
+								__nameScope.RegisterName("seriesPanel", __that);
+								this.seriesPanel = __that;
+								__that.CreationComplete();
+							}),
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+							{
+								IsParsing = true,
+								Name = @"adornmentPresenter",
+							}, __that =>
+							{
+								__nameScope.RegisterName("adornmentPresenter", __that);
+								this.adornmentPresenter = __that;
+								__that.CreationComplete();
+							}),
+						}
+					}, __that => 
+					{
+						__nameScope.RegisterName("PART_SeriesRootPanel", __that);
+						this.PART_SeriesRootPanel = __that;
+						__that.CreationComplete();
+					}),
+				}
+			}, __that => 
+			{
+				__that.CreationComplete();
 			});
-			ApplyOuterImpl();
 			if (__rootInstance is global::Windows.UI.Xaml.DependencyObject doRoot)
 			{
 				// A name scope already on the root is kept, and then the names registered here
@@ -621,56 +589,50 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		/// </summary>
 		public Windows.UI.Xaml.UIElement Build(object __ResourceOwner_398)
 		{
-			var __rootInstance = default(Windows.UI.Xaml.Controls.Grid);
 			var __nameScope = new Windows.UI.Xaml.NameScope();
-			var ApplyOuterImpl = new global::System.Action(() =>
+			var __rootInstance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 			{
-				var instance = global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+				IsParsing = true,
+				Children =
 				{
-					IsParsing = true,
-					Children =
+					global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
 					{
-						global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
+						IsParsing = true,
+						Name = @"PART_SeriesRootPanel",
+						Children =
 						{
-							IsParsing = true,
-							Name = @"PART_SeriesRootPanel",
-							Children =
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
 							{
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartSeriesPanel()
-								{
-									IsParsing = true,
-									Name = @"seriesPanel",
-								}, __that =>
-								{
-									__nameScope.RegisterName("seriesPanel", __that);
-									this.seriesPanel = __that;
-									__that.CreationComplete();
-								}),
-								global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
-								{
-									IsParsing = true,
-									Name = @"adornmentPresenter",
-								}, __that =>
-								{
-									__nameScope.RegisterName("adornmentPresenter", __that);
-									this.adornmentPresenter = __that;
-									__that.CreationComplete();
-								}),
-							}
-						}, __that => 
-						{
-							__nameScope.RegisterName("PART_SeriesRootPanel", __that);
-							this.PART_SeriesRootPanel = __that;
-							__that.CreationComplete();
-						}),
-					}
-				}, __that => 
-				{
-					__that.CreationComplete();
-				});
-				__rootInstance = instance;
+								IsParsing = true,
+								Name = @"seriesPanel",
+							}, __that =>
+							{
+								__nameScope.RegisterName("seriesPanel", __that);
+								this.seriesPanel = __that;
+								__that.CreationComplete();
+							}),
+							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
+							{
+								IsParsing = true,
+								Name = @"adornmentPresenter",
+							}, __that =>
+							{
+								__nameScope.RegisterName("adornmentPresenter", __that);
+								this.adornmentPresenter = __that;
+								__that.CreationComplete();
+							}),
+						}
+					}, __that => 
+					{
+						__nameScope.RegisterName("PART_SeriesRootPanel", __that);
+						this.PART_SeriesRootPanel = __that;
+						__that.CreationComplete();
+					}),
+				}
+			}, __that => 
+			{
+				__that.CreationComplete();
 			});
-			ApplyOuterImpl();
 			if (__rootInstance is global::Windows.UI.Xaml.DependencyObject doRoot)
 			{
 				// A name scope already on the root is kept, and then the names registered here

@@ -9,7 +9,6 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			global::Windows.UI.Xaml.Controls.StackPanel c = new global::Windows.UI.Xaml.Controls.StackPanel() { IsParsing = true };
 			c.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Vertical;
 			c.Margin = new Windows.UI.Xaml.Thickness(0d, 0d, 0d, 20d);
-			global::Windows.UI.Xaml.Controls.UIElementCollection c1 = c.Children;
 			global::Windows.UI.Xaml.Controls.Grid c2 = new global::Windows.UI.Xaml.Controls.Grid() { IsParsing = true };
 			c2.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition() { Width = new Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Auto) });
 			c2.ColumnDefinitions.Add(new global::Windows.UI.Xaml.Controls.ColumnDefinition() { Width = new Windows.UI.Xaml.GridLength(1d, global::Windows.UI.Xaml.GridUnitType.Star) });
@@ -56,13 +55,12 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				c11.CreationComplete();
 				return;
 			}));
-			c1.Add(     global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+			c.Children.Add(     global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 			 c2
 			, c12 => {
 				c12.CreationComplete();
 				return;
 			}));
-			global::Windows.UI.Xaml.Controls.UIElementCollection c13 = c.Children;
 			global::Windows.UI.Xaml.Shapes.Path c14 = new global::Windows.UI.Xaml.Shapes.Path() { IsParsing = true };
 			c14.Stretch = global::Windows.UI.Xaml.Media.Stretch.Uniform;
 			c14.Width = 15d;
@@ -72,7 +70,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			c14.Data = (global::Windows.UI.Xaml.Media.Geometry) "M167.5,212.46L199.5,177.507 231.5,212.46 167.5,212.46z";
 			c14.RenderTransformOrigin = new global::Windows.Foundation.Point(0.5, 0.5);
 			c14.RenderTransform = new global::Windows.UI.Xaml.Media.RotateTransform() { Angle = 180d };
-			c13.Add(     global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
+			c.Children.Add(     global::Generic_Common_10a88551bb34a751a977563e52c58005XamlApplyExtensions.Generic_Common_10a88551bb34a751a977563e52c58005_XamlApply(
 			 c14
 			, c15 => {
 				c15.SetBinding(global::Windows.UI.Xaml.Shapes.Shape.FillProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = (global::Windows.UI.Xaml.PropertyPath) "Brush" });

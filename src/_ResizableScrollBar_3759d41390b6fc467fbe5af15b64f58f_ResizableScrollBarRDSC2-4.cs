@@ -87,7 +87,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 
 			// Root is registered and completed only after all four children were added, so its own
 			// name joins the same scope the children already use.
-			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c9 => { nameScope.RegisterName("Root", c9); this.Root = c9; c9.CreationComplete(); });;
+			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c9 => { nameScope.RegisterName("Root", c9); this.Root = c9; c9.CreationComplete(); });
 
 			global::Windows.UI.Xaml.DependencyObject dependencyObject = c3;
 			if (dependencyObject != null)
@@ -227,7 +227,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				.Apply(c8 => { nameScope.RegisterName("DisabledElement", c8); this.DisabledElement = c8; c8.CreationComplete(); })
 			);
 
-			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c9 => { nameScope.RegisterName("Root", c9); this.Root = c9; c9.CreationComplete(); });;
+			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c9 => { nameScope.RegisterName("Root", c9); this.Root = c9; c9.CreationComplete(); });
 
 			global::Windows.UI.Xaml.DependencyObject dependencyObject = c3;
 			if (dependencyObject != null)
@@ -360,7 +360,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 
 			// As in the other variants, Root gets its name only after every child is already in
 			// the scope.
-			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c10 => { nameScope.RegisterName("Root", c10); this.Root = c10; c10.CreationComplete(); });;
+			global::Windows.UI.Xaml.Controls.Grid c3 = c.Apply(c10 => { nameScope.RegisterName("Root", c10); this.Root = c10; c10.CreationComplete(); });
 
 			global::Windows.UI.Xaml.DependencyObject dependencyObject = c3;
 			if (dependencyObject != null)

@@ -27,8 +27,7 @@ namespace Syncfusion.SfChart.Uno.__Resources {
 									};
 // Children are added in z-order: background first, then highlight, then glyph, and DisabledElement
 // last so it draws over the others.
-var nameScope_Collection = ((global::Windows.UI.Xaml.Controls.Panel)rootInstance).Children;
-nameScope_Collection.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle()
+rootInstance.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle()
 			{
 				// Opacity starts at 0, so the track is invisible until something raises it through
 				// the name "Background".
@@ -53,8 +52,7 @@ nameScope_Collection.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b6
 __that.CreationComplete();return;
 }
 )));
-var nameScope_Collection1 = ((global::Windows.UI.Xaml.Controls.Panel)rootInstance).Children;
-nameScope_Collection1.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle()
+rootInstance.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle()
 			{
 				// The outline also starts at opacity 0 and is shown only when something targets
 				// "Highlight".
@@ -85,9 +83,8 @@ nameScope_Collection1.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 __that.CreationComplete();return;
 }
 )));
-var nameScope_Collection2 = ((global::Windows.UI.Xaml.Controls.Panel)rootInstance).Children;
 // The glyph has no name. Its colour is reached through the named brush ButtonColor instead.
-nameScope_Collection2.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
+rootInstance.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
 			{
 				// Stretch.Uniform scales the triangle to fit the 8x4 box without distortion. The
 				// geometry is about 10.43 wide and 6.10 tall. The scale is min(8/10.43, 4/6.10),
@@ -121,8 +118,7 @@ nameScope_Collection2.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 __that.CreationComplete();return;
 }
 )));
-var nameScope_Collection3 = ((global::Windows.UI.Xaml.Controls.Panel)rootInstance).Children;
-nameScope_Collection3.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle()
+rootInstance.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle()
 			{
 				// The disabled overlay uses the same radius 8 as the background, so it covers the
 				// track exactly. At opacity 0 it has no visible effect; because it is last in the
@@ -230,9 +226,8 @@ global::Uno.UI.FrameworkElementHelper.AddObjectReference(nameScope_Owner, this);
 												,
 											Name="ThumbVisual"
 									};
-var nameScope_Collection = ((global::Windows.UI.Xaml.Controls.Panel)rootInstance).Children;
 // The fill has no opacity of 0, so unlike the track it is visible immediately.
-nameScope_Collection.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle()
+rootInstance.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle()
 			{
 				IsParsing = true
 												,
@@ -247,10 +242,9 @@ nameScope_Collection.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b6
 __that.CreationComplete();return;
 }
 )));
-var nameScope_Collection1 = ((global::Windows.UI.Xaml.Controls.Panel)rootInstance).Children;
 // The ContentControl centres the fixed-size grip box within the handle, so the handle can stretch
 // while the grip lines stay 12x15.
-nameScope_Collection1.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl()
+rootInstance.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl()
 			{
 				IsParsing = true
 										,
@@ -266,10 +260,9 @@ nameScope_Collection1.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 						Width = 12
 									}, __that =>
 			{
-var nameScope_Collection2 = ((global::Windows.UI.Xaml.Controls.Panel)__that).Children;
 // Both Paths draw three bars, each about 7.93 wide and 0.79 tall, starting at y 0, 4.76 and 9.52.
 // This dark copy is pushed down by a top margin of about 0.795.
-nameScope_Collection2.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
+__that.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
 			{
 				IsParsing = true
 																		,
@@ -285,11 +278,10 @@ nameScope_Collection2.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 __that1.CreationComplete();return;
 }
 )));
-var nameScope_Collection3 = ((global::Windows.UI.Xaml.Controls.Panel)__that).Children;
 // The light copy is pulled up by a bottom margin of about 0.794. Together with the dark copy it
 // gives each line a light edge above and a dark edge below, offset by roughly one bar height. The
 // two margins must stay matched with the bar thickness, or the two copies overlap or separate.
-nameScope_Collection3.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
+__that.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
 			{
 				IsParsing = true
 												,
@@ -369,8 +361,7 @@ global::Uno.UI.FrameworkElementHelper.AddObjectReference(nameScope_Owner, this);
 												,
 											Name="ThumbVisual"
 									};
-var nameScope_Collection = ((global::Windows.UI.Xaml.Controls.Panel)rootInstance).Children;
-nameScope_Collection.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle()
+rootInstance.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Rectangle()
 			{
 				IsParsing = true
 												,
@@ -385,8 +376,7 @@ nameScope_Collection.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b6
 __that.CreationComplete();return;
 }
 )));
-var nameScope_Collection1 = ((global::Windows.UI.Xaml.Controls.Panel)rootInstance).Children;
-nameScope_Collection1.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl()
+rootInstance.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Controls.ContentControl()
 			{
 				IsParsing = true
 										,
@@ -402,9 +392,8 @@ nameScope_Collection1.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 						Width = 15
 									}, __that =>
 			{
-var nameScope_Collection2 = ((global::Windows.UI.Xaml.Controls.Panel)__that).Children;
 // This light copy is pulled left by a right margin of about 0.795.
-nameScope_Collection2.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
+__that.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
 			{
 				IsParsing = true
 												,
@@ -420,11 +409,10 @@ nameScope_Collection2.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b
 __that1.CreationComplete();return;
 }
 )));
-var nameScope_Collection3 = ((global::Windows.UI.Xaml.Controls.Panel)__that).Children;
 // The dark copy is pushed right by a left margin of about 0.794. The order is the reverse of the
 // vertical handle, where the dark copy is added first. In both handles the light edge ends up on
 // the side facing the origin.
-nameScope_Collection3.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
+__that.Children.Add((global::ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58fXamlApplyExtensions.ResizableScrollBar_3759d41390b6fc467fbe5af15b64f58f_XamlApply(new global::Windows.UI.Xaml.Shapes.Path()
 			{
 				IsParsing = true
 												,
