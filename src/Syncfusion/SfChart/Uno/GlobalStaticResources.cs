@@ -18,7 +18,9 @@ namespace Syncfusion.SfChart.Uno
 				// The Style is keyed by the exact series type, so it applies only to
 				// FastStackingColumnBitmapSeries and not to types derived from it unless they
 				// resolve their default style to this same type.
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastStackingColumnBitmapSeries))
+				// The result is returned as object because the resource dictionary provider
+				// resolves entries without knowing their type; callers cast it to Style.
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastStackingColumnBitmapSeries))
 				{
 					// The only setter here is Template, so thickness, palette and labels stay at
 					// the property defaults for this series type.
@@ -28,16 +30,13 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				// The result is returned as object because the resource dictionary provider
-				// resolves entries without knowing their type; callers cast it to Style.
-				return retVal;
 			}
 			private object Get_2_16(object __ResourceOwner_222)
 			{
 				// This follows the same pattern as the previous method: a single Template setter,
 				// with the builder index one higher (RDSC15 for Get_2_16). Because the numbering
 				// shifts by one on each side, each template must stay paired with its style.
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastBarBitmapSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastBarBitmapSeries))
 				{
 					Setters =
 					{
@@ -45,11 +44,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_17(object __ResourceOwner_224)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.WaterfallSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.WaterfallSeries))
 				{
 					Setters =
 					{
@@ -57,14 +55,13 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_18(object __ResourceOwner_226)
 			{
 				// Among the styles in this file, only this one sets StrokeThickness, to 1 as a
 				// double literal. A dependency property of type double would reject an int value,
 				// so the "d" suffix must stay.
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastCandleBitmapSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastCandleBitmapSeries))
 				{
 					Setters =
 					{
@@ -73,11 +70,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_19(object __ResourceOwner_228)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastStepLineBitmapSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastStepLineBitmapSeries))
 				{
 					Setters =
 					{
@@ -85,11 +81,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_20(object __ResourceOwner_230)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastScatterBitmapSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastScatterBitmapSeries))
 				{
 					Setters =
 					{
@@ -97,11 +92,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_21(object __ResourceOwner_232)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastRangeAreaBitmapSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.FastRangeAreaBitmapSeries))
 				{
 					Setters =
 					{
@@ -109,11 +103,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_22(object __ResourceOwner_234)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.HiLoSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.HiLoSeries))
 				{
 					Setters =
 					{
@@ -121,11 +114,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_23(object __ResourceOwner_236)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.HiLoOpenCloseSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.HiLoOpenCloseSeries))
 				{
 					Setters =
 					{
@@ -133,11 +125,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_24(object __ResourceOwner_238)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.HistogramSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.HistogramSeries))
 				{
 					Setters =
 					{
@@ -145,11 +136,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_25(object __ResourceOwner_240)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.LineSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.LineSeries))
 				{
 					Setters =
 					{
@@ -157,14 +147,13 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_26(object __ResourceOwner_242)
 			{
 				// Pie and doughnut are the only styles here that turn on smart labels. The setter
 				// uses CircularSeriesBase.EnableSmartLabelsProperty, so it only has meaning for
 				// circular series.
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.PieSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.PieSeries))
 				{
 					Setters =
 					{
@@ -174,7 +163,6 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			/// <summary>
 			/// Step line gets the Metro palette but no smart labels, because EnableSmartLabels
@@ -182,7 +170,7 @@ namespace Syncfusion.SfChart.Uno
 			/// </summary>
 			private object Get_2_27(object __ResourceOwner_244)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StepLineSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StepLineSeries))
 				{
 					Setters =
 					{
@@ -191,7 +179,6 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			/// <summary>
 			/// Step area has the same setters as step line, but points to its own template builder,
@@ -199,7 +186,7 @@ namespace Syncfusion.SfChart.Uno
 			/// </summary>
 			private object Get_2_28(object __ResourceOwner_246)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StepAreaSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StepAreaSeries))
 				{
 					Setters =
 					{
@@ -208,7 +195,6 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			/// <summary>
 			/// Doughnut repeats the pie setters exactly, and only the template differs (RDSC28
@@ -217,7 +203,7 @@ namespace Syncfusion.SfChart.Uno
 			/// </summary>
 			private object Get_2_29(object __ResourceOwner_248)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.DoughnutSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.DoughnutSeries))
 				{
 					Setters =
 					{
@@ -227,7 +213,6 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			/// <summary>
 			/// This is the non-bitmap range area style. It uses RDSC29, which is different from the
@@ -235,7 +220,7 @@ namespace Syncfusion.SfChart.Uno
 			/// </summary>
 			private object Get_2_30(object __ResourceOwner_250)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.RangeAreaSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.RangeAreaSeries))
 				{
 					Setters =
 					{
@@ -243,11 +228,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_31(object __ResourceOwner_252)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.SplineRangeAreaSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.SplineRangeAreaSeries))
 				{
 					Setters =
 					{
@@ -255,11 +239,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_32(object __ResourceOwner_254)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.RangeColumnSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.RangeColumnSeries))
 				{
 					Setters =
 					{
@@ -267,11 +250,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_33(object __ResourceOwner_256)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.SplineSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.SplineSeries))
 				{
 					Setters =
 					{
@@ -279,11 +261,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_34(object __ResourceOwner_258)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.SplineAreaSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.SplineAreaSeries))
 				{
 					Setters =
 					{
@@ -291,7 +272,6 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			/// <summary>
 			/// The stacking styles (area, bar, 100% area, 100% bar, 100% column and column) each
@@ -300,7 +280,7 @@ namespace Syncfusion.SfChart.Uno
 			/// </summary>
 			private object Get_2_35(object __ResourceOwner_260)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingAreaSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingAreaSeries))
 				{
 					Setters =
 					{
@@ -308,11 +288,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_36(object __ResourceOwner_262)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingBarSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingBarSeries))
 				{
 					Setters =
 					{
@@ -320,11 +299,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_37(object __ResourceOwner_264)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingArea100Series))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingArea100Series))
 				{
 					Setters =
 					{
@@ -332,11 +310,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_38(object __ResourceOwner_266)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingBar100Series))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingBar100Series))
 				{
 					Setters =
 					{
@@ -344,11 +321,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_39(object __ResourceOwner_268)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingColumn100Series))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingColumn100Series))
 				{
 					Setters =
 					{
@@ -356,11 +332,10 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			private object Get_2_40(object __ResourceOwner_270)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingColumnSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.StackingColumnSeries))
 				{
 					Setters =
 					{
@@ -368,7 +343,6 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 			/// <summary>
 			/// This is the last style in this dictionary segment. ScatterSeries uses RDSC40, which
@@ -376,7 +350,7 @@ namespace Syncfusion.SfChart.Uno
 			/// </summary>
 			private object Get_2_41(object __ResourceOwner_272)
 			{
-				var retVal = new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.ScatterSeries))
+				return new global::Windows.UI.Xaml.Style(typeof(global::Syncfusion.UI.Xaml.Charts.ScatterSeries))
 				{
 					Setters =
 					{
@@ -384,7 +358,6 @@ namespace Syncfusion.SfChart.Uno
 						),
 					}
 				};
-				return retVal;
 			}
 		}
 	}
