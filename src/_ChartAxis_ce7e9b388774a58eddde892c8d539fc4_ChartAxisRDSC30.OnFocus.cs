@@ -28,18 +28,18 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			/// all running from time zero to 3,000,000 ticks, which is 0.3 seconds at 100 ns per
 			/// tick, each easing with a CircleEase.
 			/// </summary>
-			internal void aul(global::Windows.UI.Xaml.VisualState c374)
+			internal void aul(global::Windows.UI.Xaml.VisualState visualState)
 			{
 				// The state is registered in the name scope before its storyboard exists, so
 				// lookups by "OnFocus" succeed even while the storyboard is still unbuilt.
-				nameScope.RegisterName("OnFocus", c374);
-				arj.OnFocus = c374;
+				nameScope.RegisterName("OnFocus", visualState);
+				arj.OnFocus = visualState;
 // The storyboard is created only when the state is first needed; until then the state has a name
 // in the scope but no animations.
-global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c374, () =>
+global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
 {
-c374.Name = "OnFocus";
-c374.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard() { Children = {
+visualState.Name = "OnFocus";
+visualState.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard() { Children = {
 new global::Windows.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames() { KeyFrames = {
 new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(0), Value=0},
 new global::Windows.UI.Xaml.Media.Animation.EasingDoubleKeyFrame() { KeyTime=global::System.TimeSpan.FromTicks(3000000), EasingFunction = new global::Windows.UI.Xaml.Media.Animation.CircleEase(){}, Value=0.3}}}.ChartAxis_ce7e9b388774a58eddde892c8d539fc4_XamlApply(asa ?? (asa = c377 => {

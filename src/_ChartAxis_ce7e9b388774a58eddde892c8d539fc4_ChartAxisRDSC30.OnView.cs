@@ -14,7 +14,8 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		private sealed partial class bw
 		{
 			/// <summary>
-			/// ChartAxis
+			/// Builds the "OnView" visual state: both scroll thumbs move and scale at once, and the four
+			/// thumb handles fade in over 0.6 s.
 			/// </summary>
 			internal void aua(Windows.UI.Xaml.VisualState visualState)
 			{

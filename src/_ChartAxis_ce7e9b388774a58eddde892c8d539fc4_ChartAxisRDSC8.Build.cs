@@ -13,7 +13,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			var states = new[] { new global::Windows.UI.Xaml.VisualState(), new global::Windows.UI.Xaml.VisualState(), new global::Windows.UI.Xaml.VisualState() };
 			c0.ahj(states[0]);
 			ApplyOnFocusState(nameScope, states[1]);
-			ApplyVisualState(states[2], nameScope);
+			ApplyOnLostFocusState(states[2], nameScope);
 			return BuildParts(nameScope, states);
 		}
 

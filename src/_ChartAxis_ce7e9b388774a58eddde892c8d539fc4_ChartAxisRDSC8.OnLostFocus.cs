@@ -4,31 +4,31 @@ namespace Syncfusion.SfChart.Uno.__Resources
 {
 	partial class _ChartAxis_ce7e9b388774a58eddde892c8d539fc4_ChartAxisRDSC8
 	{
-		internal void ApplyVisualState(global::Windows.UI.Xaml.VisualState c128,
+		internal void ApplyOnLostFocusState(global::Windows.UI.Xaml.VisualState onLostFocusState,
 			global::Windows.UI.Xaml.NameScope nameScope
 		)
 		{
 			// The state is registered in the name scope and stored in the field before its
 			// storyboard exists. Lookups by the "OnLostFocus" name therefore succeed even though
 			// the animations are built later.
-			nameScope.RegisterName(@"OnLostFocus", c128);
-			OnLostFocus = c128;
+			nameScope.RegisterName(@"OnLostFocus", onLostFocusState);
+			OnLostFocus = onLostFocusState;
 			// Building the storyboard is deferred to the lazy callback. The ten timelines and
 			// their target wiring are created only when the state is first needed, not while the
 			// template is being applied.
 			global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
-				c128,
+				onLostFocusState,
 				() =>
 				{
 					// The name is assigned again inside the lazy body so that it matches the key
 					// registered above. If the two strings differ, the state cannot be found by
 					// name.
-					c128.Name = "OnLostFocus";
+					onLostFocusState.Name = "OnLostFocus";
 					// Each animation has a single key frame and no explicit start value. It
 					// therefore eases from whatever value the property holds when the state is
 					// entered, whether that is a dragged offset or a grown scale, toward the
 					// listed target.
-					c128.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
+					onLostFocusState.Storyboard = new global::Windows.UI.Xaml.Media.Animation.Storyboard()
 					{
 						Children =
 						{
