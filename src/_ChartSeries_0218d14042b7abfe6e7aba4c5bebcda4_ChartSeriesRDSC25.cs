@@ -9,7 +9,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		public Windows.UI.Xaml.UIElement Build(object __ResourceOwner_375)
 		{
 			Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-			var _ChartSeries = ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid
+			var __rootInstance = ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid
 			{
 				IsParsing = true,
 				Children =
@@ -59,7 +59,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				// reference. It only has CreationComplete called.
 				c100.CreationComplete();
 			}));
-			Windows.UI.Xaml.DependencyObject instance = _ChartSeries;
+			Windows.UI.Xaml.DependencyObject instance = __rootInstance;
 			if (instance != null)
 			{
 				// A name scope already on the root wins. In that case the local scope holding the
@@ -71,7 +71,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				}
 				global::Uno.UI.FrameworkElementHelper.AddObjectReference(instance, this);
 			}
-			return _ChartSeries;
+			return __rootInstance;
 		}
 
 		private Syncfusion.UI.Xaml.Charts.ChartSeriesPanel seriesPanel

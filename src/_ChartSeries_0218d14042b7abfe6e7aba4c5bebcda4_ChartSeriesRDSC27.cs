@@ -9,7 +9,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 		public Windows.UI.Xaml.UIElement Build(object __ResourceOwner_377)
 		{
 			Windows.UI.Xaml.NameScope nameScope = new Windows.UI.Xaml.NameScope();
-			var _ChartSeries = ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid
+			var __rootInstance = ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Windows.UI.Xaml.Controls.Grid
 			{
 				IsParsing = true,
 				Children =
@@ -58,7 +58,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				// or kept in a property.
 				c108.CreationComplete();
 			}));
-			Windows.UI.Xaml.DependencyObject instance = _ChartSeries;
+			Windows.UI.Xaml.DependencyObject instance = __rootInstance;
 			if (instance != null)
 			{
 				// An existing name scope on the root is left in place. The local scope, with its
@@ -70,7 +70,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 				}
 				global::Uno.UI.FrameworkElementHelper.AddObjectReference(instance, this);
 			}
-			return _ChartSeries;
+			return __rootInstance;
 		}
 
 		private Syncfusion.UI.Xaml.Charts.ChartSeriesPanel seriesPanel

@@ -29,45 +29,45 @@ namespace Syncfusion.SfChart.Uno.__Resources
 							{
 								IsParsing = true,
 								Name = "seriesPanel"
-							}, __owner => 
+							}, __that => 
 							{
 								// The registered string must match the Name set above, or a lookup
 								// by name finds nothing.
-								nameScope.RegisterName("seriesPanel", __owner);
+								nameScope.RegisterName("seriesPanel", __that);
 								// Storing the element also fills the backing subject, so anything
 								// already watching that subject sees the new instance.
-								seriesPanel = __owner;
+								seriesPanel = __that;
 								// CreationComplete is called last, after the element is registered
 								// and stored, so it never runs on an element that cannot yet be
 								// found by name.
-								__owner.CreationComplete();
+								__that.CreationComplete();
 							}),
 							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 							{
 								IsParsing = true,
 								Name = "adornmentPresenter"
-							}, __owner => 
+							}, __that => 
 							{
-								nameScope.RegisterName("adornmentPresenter", __owner);
-								adornmentPresenter = __owner;
-								__owner.CreationComplete();
+								nameScope.RegisterName("adornmentPresenter", __that);
+								adornmentPresenter = __that;
+								__that.CreationComplete();
 							})
 						}
-					}, __owner => 
+					}, __that => 
 					{
 						// This runs after both children's callbacks, because the Children
 						// initializer is evaluated before the outer XamlApply call. The order is
 						// seriesPanel, then adornmentPresenter, then this panel, then the root.
-						nameScope.RegisterName("PART_SeriesRootPanel", __owner);
-						PART_SeriesRootPanel = __owner;
-						__owner.CreationComplete();
+						nameScope.RegisterName("PART_SeriesRootPanel", __that);
+						PART_SeriesRootPanel = __that;
+						__that.CreationComplete();
 					})
 				}
-			}, __owner => 
+			}, __that => 
 			{
 				// The outer Grid has no name and is never registered, so it can only be reached as
 				// the returned root.
-				__owner.CreationComplete();
+				__that.CreationComplete();
 			});
 			global::Windows.UI.Xaml.DependencyObject dependencyObject;
 			// The root is tested before use, so the scope and reference steps run only on a
@@ -175,35 +175,35 @@ namespace Syncfusion.SfChart.Uno.__Resources
 							{
 								IsParsing = true,
 								Name = "seriesPanel"
-							}, __owner => 
+							}, __that => 
 							{
-								nameScope.RegisterName("seriesPanel", __owner);
-								seriesPanel = __owner;
-								__owner.CreationComplete();
+								nameScope.RegisterName("seriesPanel", __that);
+								seriesPanel = __that;
+								__that.CreationComplete();
 							}),
 							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 							{
 								IsParsing = true,
 								Name = "adornmentPresenter"
-							}, __owner => 
+							}, __that => 
 							{
-								nameScope.RegisterName("adornmentPresenter", __owner);
-								adornmentPresenter = __owner;
-								__owner.CreationComplete();
+								nameScope.RegisterName("adornmentPresenter", __that);
+								adornmentPresenter = __that;
+								__that.CreationComplete();
 							})
 						}
-					}, __owner => 
+					}, __that => 
 					{
 						// Runs after both child callbacks, for the same reason as in the first
 						// variant.
-						nameScope.RegisterName("PART_SeriesRootPanel", __owner);
-						PART_SeriesRootPanel = __owner;
-						__owner.CreationComplete();
+						nameScope.RegisterName("PART_SeriesRootPanel", __that);
+						PART_SeriesRootPanel = __that;
+						__that.CreationComplete();
 					})
 				}
-			}, __owner => 
+			}, __that => 
 			{
-				__owner.CreationComplete();
+				__that.CreationComplete();
 			});
 			global::Windows.UI.Xaml.DependencyObject dependencyObject;
 			if ((dependencyObject = __rootInstance) is object)
@@ -292,34 +292,34 @@ namespace Syncfusion.SfChart.Uno.__Resources
 							{
 								IsParsing = true,
 								Name = "seriesPanel"
-							}, __owner => 
+							}, __that => 
 							{
-								nameScope.RegisterName("seriesPanel", __owner);
-								seriesPanel = __owner;
-								__owner.CreationComplete();
+								nameScope.RegisterName("seriesPanel", __that);
+								seriesPanel = __that;
+								__that.CreationComplete();
 							}),
 							global::Syncfusion.SfChart.Uno.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4XamlApplyExtensions.ChartSeries_0218d14042b7abfe6e7aba4c5bebcda4_XamlApply(new global::Syncfusion.UI.Xaml.Charts.ChartAdornmentPresenter()
 							{
 								IsParsing = true,
 								Name = "adornmentPresenter"
-							}, __owner => 
+							}, __that => 
 							{
-								nameScope.RegisterName("adornmentPresenter", __owner);
-								adornmentPresenter = __owner;
-								__owner.CreationComplete();
+								nameScope.RegisterName("adornmentPresenter", __that);
+								adornmentPresenter = __that;
+								__that.CreationComplete();
 							})
 						}
-					}, __owner => 
+					}, __that => 
 					{
 						// Runs after seriesPanel and adornmentPresenter have been registered.
-						nameScope.RegisterName("PART_SeriesRootPanel", __owner);
-						PART_SeriesRootPanel = __owner;
-						__owner.CreationComplete();
+						nameScope.RegisterName("PART_SeriesRootPanel", __that);
+						PART_SeriesRootPanel = __that;
+						__that.CreationComplete();
 					})
 				}
-			}, __owner => 
+			}, __that => 
 			{
-				__owner.CreationComplete();
+				__that.CreationComplete();
 			});
 			global::Windows.UI.Xaml.DependencyObject dependencyObject;
 			if ((dependencyObject = __rootInstance) is object)

@@ -4,7 +4,7 @@ namespace Syncfusion.SfChart.Uno.__Resources
 	{
 		public global::Windows.UI.Xaml.UIElement Build(object __ResourceOwner_56)
 		{
-			var __result = new global::Windows.UI.Xaml.NameScope();
+			var nameScope = new global::Windows.UI.Xaml.NameScope();
 			
 			global::Windows.UI.Xaml.Controls.StackPanel c = new global::Windows.UI.Xaml.Controls.StackPanel() { IsParsing = true };
 			c.Orientation = global::Windows.UI.Xaml.Controls.Orientation.Vertical;
@@ -96,8 +96,8 @@ namespace Syncfusion.SfChart.Uno.__Resources
 			{
 				if(global::Windows.UI.Xaml.NameScope.GetNameScope(__rootInstance) == null)
 				{
-					global::Windows.UI.Xaml.NameScope.SetNameScope(__rootInstance, __result);
-					__result.Owner = __rootInstance;
+					global::Windows.UI.Xaml.NameScope.SetNameScope(__rootInstance, nameScope);
+					nameScope.Owner = __rootInstance;
 				}
 				global::Uno.UI.FrameworkElementHelper.AddObjectReference(__rootInstance, this);
 			}
